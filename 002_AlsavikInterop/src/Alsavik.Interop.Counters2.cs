@@ -1,0 +1,247 @@
+namespace Alsavik.Interop {
+  using System;
+  using System.Runtime.InteropServices;
+  using System.Runtime.InteropServices.ComTypes;
+  ///<summary>
+  ///<para>Implementation for COM Event Interface _ICounterEvents</para>
+  ///</summary>
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ClassInterface(ClassInterfaceType.None)]
+  public sealed class _ICounterEvents_SinkHelper : _ICounterEvents {
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnStateChanged
+    /// </summary>
+    public _ICounterEvents_OnStateChangedEventHandler m_OnStateChangedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnRunFinished
+    /// </summary>
+    public _ICounterEvents_OnRunFinishedEventHandler m_OnRunFinishedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnProgressChanged
+    /// </summary>
+    public _ICounterEvents_OnProgressChangedEventHandler m_OnProgressChangedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnHardwareError
+    /// </summary>
+    public _ICounterEvents_OnHardwareErrorEventHandler m_OnHardwareErrorDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnConnected
+    /// </summary>
+    public _ICounterEvents_OnConnectedEventHandler m_OnConnectedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnDisconnected
+    /// </summary>
+    public _ICounterEvents_OnDisconnectedEventHandler m_OnDisconnectedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnCalibrationFinished
+    /// </summary>
+    public _ICounterEvents_OnCalibrationFinishedEventHandler m_OnCalibrationFinishedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnAsyncError
+    /// </summary>
+    public _ICounterEvents_OnAsyncErrorEventHandler m_OnAsyncErrorDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEvents.OnCancelled
+    /// </summary>
+    public _ICounterEvents_OnCancelledEventHandler m_OnCancelledDelegate = null;
+    ///<summary>
+    /// Cookie of connection made to source by container.
+    ///</summary>
+    public int m_dwCookie = 0;
+    /// <summary>
+    /// Only code in this assembly can create the sink, so application code never builds one itself.
+    /// All delegate fields start null and m_dwCookie starts at zero until the connection to the
+    /// event source is made and its cookie stored here.
+    /// </summary>
+    internal _ICounterEvents_SinkHelper() {
+    }
+    ///<summary>Called when event OnStateChanged fires.</summary>
+    public void OnStateChanged(System.Object a, System.Object b) {
+      // Each handler method does nothing when its delegate field is null, so an event the source
+      // raises with no handler attached is dropped without error. The field is public and read
+      // twice, so it is read once for the check and again for the call.
+      if (this.m_OnStateChangedDelegate != null) {
+        this.m_OnStateChangedDelegate(a, b);
+      }
+    }
+    ///<summary>Called when event OnRunFinished fires.</summary>
+    public void OnRunFinished(Alsavik.Interop.IMeasRun a, ref System.Object b) {
+      if (this.m_OnRunFinishedDelegate != null) {
+        // b is passed by reference through to the handler, so any value the handler assigns to it
+        // is written back into the caller's argument on return. Replacing ref with a copy would
+        // silently discard what the handler sets.
+        this.m_OnRunFinishedDelegate(a, ref b);
+      }
+    }
+    ///<summary>Called when event OnProgressChanged fires.</summary>
+    public void OnProgressChanged(System.Int32 a, System.Int32 b) {
+      if (this.m_OnProgressChangedDelegate != null) {
+        // Both integers are passed on unchanged. This class does not check their range or relation
+        // to each other, so the handler must accept whatever values the source supplies.
+        this.m_OnProgressChangedDelegate(a, b);
+      }
+    }
+    ///<summary>Called when event OnHardwareError fires.</summary>
+    public void OnHardwareError(ref System.Object a) {
+      if (this.m_OnHardwareErrorDelegate != null) {
+        // The single argument goes through by reference, so a value the handler assigns replaces
+        // the one the source passed in. When no handler is attached, a is left exactly as it
+        // arrived.
+        this.m_OnHardwareErrorDelegate(ref a);
+      }
+    }
+    ///<summary>Called when event OnConnected fires.</summary>
+    public void OnConnected() {
+      if (this.m_OnConnectedDelegate != null) {
+        // The event carries no arguments, so the handler learns only that the connection was made.
+        this.m_OnConnectedDelegate();
+      }
+    }
+    ///<summary>Called when event OnDisconnected fires.</summary>
+    public void OnDisconnected(ref System.Object a) {
+      if (this.m_OnDisconnectedDelegate != null) {
+        // As with the hardware error, a travels by reference and the handler may overwrite it
+        // before control returns to the source.
+        this.m_OnDisconnectedDelegate(ref a);
+      }
+    }
+    ///<summary>Called when event OnCalibrationFinished fires.</summary>
+    public void OnCalibrationFinished() {
+      if (this.m_OnCalibrationFinishedDelegate != null) {
+        // Like OnConnected, this only signals that calibration finished. Any result has to be
+        // fetched elsewhere.
+        this.m_OnCalibrationFinishedDelegate();
+      }
+    }
+    ///<summary>Called when event OnAsyncError fires.</summary>
+    public void OnAsyncError(Alsavik.Interop.AsyncErrorType a, ref System.Object b) {
+      if (this.m_OnAsyncErrorDelegate != null) {
+        // Only b is by reference. The error type a arrives by value, so the handler can change b
+        // but not a.
+        this.m_OnAsyncErrorDelegate(a, ref b);
+      }
+    }
+    ///<summary>Called when event OnCancelled fires.</summary>
+    public void OnCancelled() {
+      if (this.m_OnCancelledDelegate != null) {
+        // There are no arguments, so the handler is not told what was cancelled.
+        this.m_OnCancelledDelegate();
+      }
+    }
+  }
+  ///<summary>
+  ///<para>Implementation for COM Custom Event Interface _ICounterEventsCustom</para>
+  ///</summary>
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  [ClassInterface(ClassInterfaceType.None)]
+  public sealed class _ICounterEventsCustom_SinkHelper : _ICounterEventsCustom {
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnStateChanged
+    /// </summary>
+    public _ICounterEventsCustom_OnStateChangedEventHandler m_OnStateChangedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnRunFinished
+    /// </summary>
+    public _ICounterEventsCustom_OnRunFinishedEventHandler m_OnRunFinishedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnProgressChanged
+    /// </summary>
+    public _ICounterEventsCustom_OnProgressChangedEventHandler m_OnProgressChangedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnHardwareError
+    /// </summary>
+    public _ICounterEventsCustom_OnHardwareErrorEventHandler m_OnHardwareErrorDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnConnected
+    /// </summary>
+    public _ICounterEventsCustom_OnConnectedEventHandler m_OnConnectedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnDisconnected
+    /// </summary>
+    public _ICounterEventsCustom_OnDisconnectedEventHandler m_OnDisconnectedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnCalibrationFinished
+    /// </summary>
+    public _ICounterEventsCustom_OnCalibrationFinishedEventHandler m_OnCalibrationFinishedDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnAsyncError
+    /// </summary>
+    public _ICounterEventsCustom_OnAsyncErrorEventHandler m_OnAsyncErrorDelegate = null;
+    ///<summary>
+    /// Holds delegate for event Alsavik.Interop._ICounterEventsCustom.OnCancelled
+    /// </summary>
+    public _ICounterEventsCustom_OnCancelledEventHandler m_OnCancelledDelegate = null;
+    ///<summary>
+    /// Cookie of connection made to source by container.
+    ///</summary>
+    public int m_dwCookie = 0;
+    /// <summary>
+    /// Only code in this assembly can create the sink. It mirrors the standard sink one for one, so
+    /// any change to which events are forwarded or how they are guarded should be made in both
+    /// classes.
+    /// </summary>
+    internal _ICounterEventsCustom_SinkHelper() {
+    }
+    ///<summary>Called when event OnStateChanged fires.</summary>
+    public void OnStateChanged(System.Object a, System.Object b) {
+      if (this.m_OnStateChangedDelegate != null) {
+        this.m_OnStateChangedDelegate(a, b);
+      }
+    }
+    ///<summary>Called when event OnRunFinished fires.</summary>
+    public void OnRunFinished(Alsavik.Interop.IMeasRun a, ref System.Object b) {
+      if (this.m_OnRunFinishedDelegate != null) {
+        // b is passed by reference exactly as in the standard sink, so a handler's assignment to
+        // it reaches the caller.
+        this.m_OnRunFinishedDelegate(a, ref b);
+      }
+    }
+    ///<summary>Called when event OnProgressChanged fires.</summary>
+    public void OnProgressChanged(System.Int32 a, System.Int32 b) {
+      if (this.m_OnProgressChangedDelegate != null) {
+        this.m_OnProgressChangedDelegate(a, b);
+      }
+    }
+    ///<summary>Called when event OnHardwareError fires.</summary>
+    public void OnHardwareError(ref System.Object a) {
+      if (this.m_OnHardwareErrorDelegate != null) {
+        // a is passed by reference, so a value the handler assigns replaces the one the source
+        // passed in.
+        this.m_OnHardwareErrorDelegate(ref a);
+      }
+    }
+    ///<summary>Called when event OnConnected fires.</summary>
+    public void OnConnected() {
+      if (this.m_OnConnectedDelegate != null) {
+        this.m_OnConnectedDelegate();
+      }
+    }
+    ///<summary>Called when event OnDisconnected fires.</summary>
+    public void OnDisconnected(ref System.Object a) {
+      if (this.m_OnDisconnectedDelegate != null) {
+        // a travels by reference and the handler may overwrite it.
+        this.m_OnDisconnectedDelegate(ref a);
+      }
+    }
+    ///<summary>Called when event OnCalibrationFinished fires.</summary>
+    public void OnCalibrationFinished() {
+      if (this.m_OnCalibrationFinishedDelegate != null) {
+        this.m_OnCalibrationFinishedDelegate();
+      }
+    }
+    ///<summary>Called when event OnAsyncError fires.</summary>
+    public void OnAsyncError(Alsavik.Interop.AsyncErrorType a, ref System.Object b) {
+      if (this.m_OnAsyncErrorDelegate != null) {
+        // The error type a is by value and only b is by reference, the same as in the standard
+        // sink.
+        this.m_OnAsyncErrorDelegate(a, ref b);
+      }
+    }
+    ///<summary>Called when event OnCancelled fires.</summary>
+    public void OnCancelled() {
+      if (this.m_OnCancelledDelegate != null) {
+        this.m_OnCancelledDelegate();
+      }
+    }
+  }
+}

@@ -1,0 +1,86 @@
+namespace Alsavik.Interop
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Marked hidden with no class interface, so COM clients see only the event interface this sink
+    /// implements.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IS40EventsCustom_SinkHelper : _IS40EventsCustom
+    {
+        public _IS40EventsCustom_OnProgressChangedEventHandler m_OnProgressChangedDelegate;
+        public _IS40EventsCustom_OnDownloadMeasurementProgressEventHandler m_OnDownloadMeasurementProgressDelegate;
+        /// <summary>
+        /// Cookie from the connection point Advise call; the owner needs it to Unadvise this sink
+        /// later. Zero means not yet connected.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// With no handler attached the notification is dropped without error.
+        /// </summary>
+        public void OnProgressChanged(int a, double b)
+        {
+            // Copying the field into a local first means a concurrent unadvise that nulls the
+            // field between the check and the call cannot cause a NullReferenceException.
+            _IS40EventsCustom_OnProgressChangedEventHandler onProgressChangedDelegate = this.m_OnProgressChangedDelegate;
+            if (onProgressChangedDelegate != null)
+            {
+                onProgressChangedDelegate(a, b);
+            }
+        }
+
+        public void OnDownloadMeasurementProgress(ref object a, int b, int c)
+        {
+            _IS40EventsCustom_OnDownloadMeasurementProgressEventHandler downloadMeasurementProgressDelegate = this.m_OnDownloadMeasurementProgressDelegate;
+            if (downloadMeasurementProgressDelegate != null)
+            {
+                // The handler receives the same reference, so a value it assigns to a is what the
+                // COM server sees after this method returns.
+                downloadMeasurementProgressDelegate(ref a, b, c);
+            }
+        }
+
+        internal _IS40EventsCustom_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnProgressChangedDelegate = null;
+            this.m_OnDownloadMeasurementProgressDelegate = null;
+        }
+    }
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IS40Events_SinkHelper : _IS40Events
+    {
+        public _IS40Events_OnProgressChangedEventHandler m_OnProgressChangedDelegate;
+        public _IS40Events_OnDownloadMeasurementProgressEventHandler m_OnDownloadMeasurementProgressDelegate;
+        public int m_dwCookie;
+
+        public void OnProgressChanged(int a, double b)
+        {
+            // Local copy guards against the field being cleared mid-call, as above.
+            _IS40Events_OnProgressChangedEventHandler onProgressChangedDelegate = this.m_OnProgressChangedDelegate;
+            if (onProgressChangedDelegate != null)
+            {
+                onProgressChangedDelegate(a, b);
+            }
+        }
+
+        public void OnDownloadMeasurementProgress(ref object a, int b, int c)
+        {
+            _IS40Events_OnDownloadMeasurementProgressEventHandler downloadMeasurementProgressDelegate = this.m_OnDownloadMeasurementProgressDelegate;
+            if (downloadMeasurementProgressDelegate != null)
+            {
+                downloadMeasurementProgressDelegate(ref a, b, c);
+            }
+        }
+
+        internal _IS40Events_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnProgressChangedDelegate = null;
+            this.m_OnDownloadMeasurementProgressDelegate = null;
+        }
+    }
+}
