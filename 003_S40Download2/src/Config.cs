@@ -125,6 +125,17 @@ namespace S40_Download2
             }
         }
 
+        //Baudrates offered by the serial port window; fixed, so not written to the XML file
+        private static readonly int[] _baudrates = { 9600, 19200, 38400, 57600, 115200 };
+        [XmlIgnore]
+        public int[] Baudrates
+        {
+            get
+            {
+                return _baudrates;
+            }
+        }
+
         //Counter accessible
         private bool _counterIsAccessible;
         public bool CounterIsAccessible

@@ -60,7 +60,7 @@ namespace S40_Download2
 			// Set the ItemsSource of the ListView object
 			availableNormsListView.ItemsSource = CreateItemsList();
 			selectedNormsListView.ItemsSource = ReadSelectedNormsListFromSettings();
-			S40_Download2.Properties.Settings.Default.PropertyChanged += new PropertyChangedEventHandler(Default_PropertyChanged);
+			Config.Instance.PropertyChanged += new PropertyChangedEventHandler(Default_PropertyChanged);
 		}
 
         private void InitializeIcon()
@@ -98,7 +98,7 @@ namespace S40_Download2
         {
 			// Only the two type switches change which norms can be offered, so other settings are
 			// ignored.
-			if(e.PropertyName == "ACSetupSetting" || e.PropertyName == "NISTSetupSetting")
+			if(e.PropertyName == "ACSetup" || e.PropertyName == "NISTSetup")
 			{
 				// Set the ItemsSource of the ListView object
 				availableNormsListView.ItemsSource = CreateItemsList();

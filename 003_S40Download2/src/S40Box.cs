@@ -574,10 +574,10 @@ namespace S40_Download2
                 tmpResponse = response;
                 tmpResponse = tmpResponse.Replace("MeasVolume:", "");
                 tmpResponse = tmpResponse.Trim();
+                // The volume is the first number; the figure after it is not part of the volume.
+                tmpResponse = tmpResponse.Split()[0];
                 try
                 {
-                    // Only a single number converts. A value such as "9.98245 12000000" fails and
-                    // leaves the volume at 0, which is then passed to every norm lookup.
                     measuredVolume = Convert.ToDouble(tmpResponse, provider);
                 }
                 catch (FormatException)
