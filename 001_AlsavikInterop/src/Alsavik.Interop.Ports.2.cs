@@ -171,6 +171,32 @@ namespace Alsavik.Interop
             [param: In]
             set;
         }
+
+        // Events, in the add_/remove_ form of both _Event interfaces; the runtime passes each call
+        // to the event provider that the interface's ComEventInterface attribute names.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDeviceArrival(_IPortChangeNotifierEvents_OnDeviceArrivalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDeviceArrival(_IPortChangeNotifierEvents_OnDeviceArrivalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDeviceRemoval(_IPortChangeNotifierEvents_OnDeviceRemovalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDeviceRemoval(_IPortChangeNotifierEvents_OnDeviceRemovalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDeviceArrival(_IPortChangeNotifierCustomEvents_OnDeviceArrivalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDeviceArrival(_IPortChangeNotifierCustomEvents_OnDeviceArrivalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDeviceRemoval(_IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler handler);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDeviceRemoval(_IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler handler);
     }
 
     /// <summary>

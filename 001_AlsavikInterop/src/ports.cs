@@ -295,6 +295,106 @@ namespace Alsavik.Interop
             get;
         }
         /// <summary>
+        /// IPort declares these as properties, which the public get_/set_ methods above cannot
+        /// implement in C#; like the IRs232Port block they reach the same native object.
+        /// </summary>
+        extern PortType IPort.PortType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        extern string IPort.ConnectionName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        extern bool IPort.IsOpen
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        extern int IPort.ReceiveTimeout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        extern int IPort.SendTimeout
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        extern ReceiveEvent IPort.ReceiveEvent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        extern byte IPort.PacketTerminator
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        extern Dictionary IPort.Settings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        extern IPortConnectionInfo IPort.ConnectionInfo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        extern int IPort.TimeoutCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        extern int IPort.RetransmissionCount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+        extern bool IPort.BuiltInCrc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [ComAliasName("AlsavikPortsBaseLib.LONG_PTR")]
+        extern int IPort.Handle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("AlsavikPortsBaseLib.LONG_PTR")]
+            get;
+        }
+        /// <summary>
         /// Every argument is [In][Out] by ref, so the caller's current values are sent across and
         /// then overwritten with the port state. Initialise each variable before the call, because
         /// C# requires definite assignment for ref.

@@ -1,0 +1,120 @@
+/*
+ * The port-change notifier's two source interfaces, the delegates their sink helpers call, and the
+ * _Event interfaces that join each source interface to its event provider. A runtime that meets
+ * an add_/remove_ call on an _Event interface reads its ComEventInterface attribute and creates the
+ * named provider with the COM object as the constructor's argument. The _Event interfaces are in
+ * the add_X/remove_X form the providers implement, since one class (PortChangeNotifierClass)
+ * cannot hold two C# events of one name with different delegates.
+ */
+namespace Alsavik.Interop
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+
+    public delegate void _IPortChangeNotifierEvents_OnDeviceArrivalEventHandler(DeviceInterfaceType connType, string upnpIdentifier);
+
+    public delegate void _IPortChangeNotifierEvents_OnDeviceRemovalEventHandler(DeviceInterfaceType connType, string upnpIdentifier);
+
+    public delegate void _IPortChangeNotifierCustomEvents_OnDeviceArrivalEventHandler(DeviceInterfaceType connType, string upnpIdentifier);
+
+    public delegate void _IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler(DeviceInterfaceType connType, string upnpIdentifier);
+
+    /// <summary>
+    /// The IID is the one _IPortChangeNotifierEvents_EventProvider.Init asks the container for.
+    /// </summary>
+    [ComImport()]
+    [Guid("15FE0558-6F7F-432A-A61D-2BA11C14F019")]
+    public interface _IPortChangeNotifierEvents
+    {
+        void OnDeviceArrival(DeviceInterfaceType connType, string upnpIdentifier);
+
+        void OnDeviceRemoval(DeviceInterfaceType connType, string upnpIdentifier);
+    }
+
+    /// <summary>
+    /// The IID is the one _IPortChangeNotifierCustomEvents_EventProvider.Init asks the container
+    /// for.
+    /// </summary>
+    [ComImport()]
+    [Guid("218F93D6-9B01-4226-B5F0-9CC96646BD8A")]
+    public interface _IPortChangeNotifierCustomEvents
+    {
+        void OnDeviceArrival(DeviceInterfaceType connType, string upnpIdentifier);
+
+        void OnDeviceRemoval(DeviceInterfaceType connType, string upnpIdentifier);
+    }
+
+    [ComEventInterface(typeof(_IPortChangeNotifierEvents), typeof(_IPortChangeNotifierEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IPortChangeNotifierEvents_Event
+    {
+        void add_OnDeviceArrival(_IPortChangeNotifierEvents_OnDeviceArrivalEventHandler handler);
+
+        void remove_OnDeviceArrival(_IPortChangeNotifierEvents_OnDeviceArrivalEventHandler handler);
+
+        void add_OnDeviceRemoval(_IPortChangeNotifierEvents_OnDeviceRemovalEventHandler handler);
+
+        void remove_OnDeviceRemoval(_IPortChangeNotifierEvents_OnDeviceRemovalEventHandler handler);
+    }
+
+    [ComEventInterface(typeof(_IPortChangeNotifierCustomEvents), typeof(_IPortChangeNotifierCustomEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IPortChangeNotifierCustomEvents_Event
+    {
+        void add_OnDeviceArrival(_IPortChangeNotifierCustomEvents_OnDeviceArrivalEventHandler handler);
+
+        void remove_OnDeviceArrival(_IPortChangeNotifierCustomEvents_OnDeviceArrivalEventHandler handler);
+
+        void add_OnDeviceRemoval(_IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler handler);
+
+        void remove_OnDeviceRemoval(_IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler handler);
+    }
+
+#pragma warning disable 0465
+    internal sealed partial class _IPortChangeNotifierEvents_EventProvider {
+
+        /// <summary>
+        /// Called by Dispose: unadvises every sink still listed and releases the connection point.
+        /// Errors are swallowed, so a sink whose Unadvise fails ends the loop without an exception.
+        /// </summary>
+        public void Finalize() {
+            lock(this) {
+                try {
+                    if ((null != m_ConnectionPoint)) {
+                        foreach (_IPortChangeNotifierEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception) {
+                }
+            }
+        }
+    }
+
+    internal sealed partial class _IPortChangeNotifierCustomEvents_EventProvider {
+
+        /// <summary>
+        /// Same as the other provider's Finalize, for the custom events' sinks.
+        /// </summary>
+        public void Finalize() {
+            lock(this) {
+                try {
+                    if ((null != m_ConnectionPoint)) {
+                        foreach (_IPortChangeNotifierCustomEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception) {
+                }
+            }
+        }
+    }
+#pragma warning restore 0465
+}
