@@ -25,7 +25,7 @@ namespace Alsavik.Interop
     [ComSourceInterfaces("Alsavik.Interop._ICounterEvents\0Alsavik.Interop._ICounterEventsCustom\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class P40CounterClass : ICounter, P40Counter, _ICounterEvents_Event, IP40Counter, IP40Configuration, IProgrammableMemory, IP40ProgrammableMemory, ICounterCalibration, IP40Calibration, IDispCounter, IDispP40Counter, _ICounterEventsCustom_Event
+    public partial class P40CounterClass : ICounter, P40Counter, _ICounterEvents_Event, IP40Counter, IP40Configuration, IProgrammableMemory, IP40ProgrammableMemory, ICounterCalibration, IP40Calibration, IDispCounter, IDispP40Counter, _ICounterEventsCustom_Event
     {
         /// <summary>
         /// Methods named get_ or set_ and marked SpecialName are property accessors written as

@@ -14,7 +14,7 @@ namespace Alsavik.Interop
 	[ComSourceInterfaces("Alsavik.Interop._IS40Events\0Alsavik.Interop._IS40EventsCustom\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class S40CounterClass : IS40Counter, S40Counter, _IS40Events_Event, IS40Routing, IDispCounter, IDispS40Counter, _IS40EventsCustom_Event
+	public partial class S40CounterClass : IS40Counter, S40Counter, _IS40Events_Event, IS40Routing, IDispCounter, IDispS40Counter, _IS40EventsCustom_Event
 	{
 		// Implemented methods
 		[MethodImpl(MethodImplOptions.InternalCall)]

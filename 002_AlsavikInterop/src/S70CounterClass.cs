@@ -10,7 +10,7 @@ namespace Alsavik.Interop {
 	/// _IS70Events_Event members through this list, so the string must name exactly that interface.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Alsavik.Interop._IS70Events\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("75C2962E-3BA4-4F72-93E9-C4F6A169F6D7")]
-	public class S70CounterClass : ICounter, S70Counter, _IS70Events_Event, IS70Counter, IS70Configuration, ICounterCalibration, ICounterCalibration2, IDispCounter, IDispS70Counter {
+	public partial class S70CounterClass : ICounter, S70Counter, _IS70Events_Event, IS70Counter, IS70Configuration, ICounterCalibration, ICounterCalibration2, IDispCounter, IDispS70Counter {
 		/// <summary>
 		/// InternalCall with MethodCodeType.Runtime tells the CLR to supply the body and dispatch
 		/// to the COM object. Adding managed code to any of these members is not possible without

@@ -9,7 +9,7 @@ namespace Alsavik.Interop
 	/// COM calls, not from new.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("04E84736-9E5F-4527-9FB1-8AEF389A84D6")]
-	public class SaeClassesClass : ICleanClasses, SaeClasses
+	public partial class SaeClassesClass : ICleanClasses, SaeClasses
 	{
 		/// <summary>
 		/// Exposed as the default member (DispId 0), so late-bound callers index the collection

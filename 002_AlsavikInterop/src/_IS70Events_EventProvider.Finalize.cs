@@ -1,0 +1,34 @@
+#pragma warning disable 465 // a plain Finalize is what Dispose calls
+
+namespace Alsavik {
+namespace Interop {
+internal sealed partial class _IS70Events_EventProvider
+{
+    /// <summary>
+    /// The cleanup that Dispose calls: it unadvises every sink still listed and releases the
+    /// connection point, swallowing errors.
+    /// </summary>
+    public void Finalize()
+    {
+        lock (this)
+        {
+            try
+            {
+                // Unadvise each listed sink by its cookie, then release the connection point.
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                        m_ConnectionPoint.Unadvise(((_IS70Events_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+                // Swallowed: cleanup must not throw, e.g. for a source that is already gone.
+            }
+        }
+    }
+}
+}
+}
