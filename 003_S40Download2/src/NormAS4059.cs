@@ -35,7 +35,7 @@ namespace S40_Download2 {
 
 		// firstClass is the class of column 0. The first column whose maximum is not exceeded
 		// gives the class; a count above every column gives the class after the last one.
-		private static int lookup(int[,] table, int row, int value, double perMl, int firstClass, int error) {
+		internal static int lookup(int[,] table, int row, int value, double perMl, int firstClass, int error) {
 			if (row < 0 || row >= table.GetLength(0))
 				return error;
 			//calculation of the value per 100 ml

@@ -19,14 +19,7 @@ namespace S40_Download2 {
 		// sizeIndex 0..4 for > 2, 5, 15, 25, 50 µm. Returns -2 for 000, -1 for 00, 0..12, 13 for
 		// worse than 12 and -3 for a sizeIndex outside the table.
 		public int getAC_GJB420A_Class(int sizeIndex, int value, double perMl) {
-			if (sizeIndex < 0 || sizeIndex >= m_table_100ml_GJB420A.GetLength(0))
-				return -3;
-			//calculation of the value per 100 ml
-			double vol = (((double)value) * 100.0) / perMl;
-			int i = 0;
-			while (i < m_table_100ml_GJB420A.GetLength(1) && vol > m_table_100ml_GJB420A[sizeIndex, i])
-				i++;
-			return i - 2;
+			return NormAS4059.lookup(m_table_100ml_GJB420A, sizeIndex, value, perMl, -2, -3);
 		}
 
 		// sizeIndex 0..5 for > 4, 6, 14, 21, 38, 70 µm(c); results as getAC_GJB420A_Class.
