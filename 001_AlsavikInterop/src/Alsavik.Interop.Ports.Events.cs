@@ -9,6 +9,7 @@
 namespace Alsavik.Interop
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
 
@@ -21,27 +22,38 @@ namespace Alsavik.Interop
     public delegate void _IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler(DeviceInterfaceType connType, string upnpIdentifier);
 
     /// <summary>
-    /// The IID is the one _IPortChangeNotifierEvents_EventProvider.Init asks the container for.
+    /// Dispatch sink, declared as the counters' _ICounterEvents is; the DispIds follow the sink
+    /// helper's order. The IID is the one _IPortChangeNotifierEvents_EventProvider.Init asks the
+    /// container for.
     /// </summary>
     [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("15FE0558-6F7F-432A-A61D-2BA11C14F019")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPortChangeNotifierEvents
     {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         void OnDeviceArrival(DeviceInterfaceType connType, string upnpIdentifier);
 
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         void OnDeviceRemoval(DeviceInterfaceType connType, string upnpIdentifier);
     }
 
     /// <summary>
-    /// The IID is the one _IPortChangeNotifierCustomEvents_EventProvider.Init asks the container
-    /// for.
+    /// IUnknown sink, declared as the counters' _ICounterEventsCustom is, so calls bind by vtable
+    /// slot in the sink helper's order. The IID is the one
+    /// _IPortChangeNotifierCustomEvents_EventProvider.Init asks the container for.
     /// </summary>
     [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation)]
     [Guid("218F93D6-9B01-4226-B5F0-9CC96646BD8A")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface _IPortChangeNotifierCustomEvents
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void OnDeviceArrival(DeviceInterfaceType connType, string upnpIdentifier);
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         void OnDeviceRemoval(DeviceInterfaceType connType, string upnpIdentifier);
     }
 
