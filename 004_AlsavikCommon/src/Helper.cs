@@ -155,10 +155,9 @@ namespace Alsavik.Common
     public static double RoundDouble(double input, int digits)
     {
       double fak = Math.Pow(10,digits);
-      // Adds 0.5 and truncates through int, which rounds halves away from zero only for positive
-      // values; for negatives it moves toward zero. Example: 2.345 with digits 2 gives
-      // (int)(234.5+0.5)/100 = 2.35. Results whose scaled value exceeds int range overflow.
-      double rd = (double)((int)((input*fak)+0.5))/fak;
+      // Adds 0.5 and rounds down, so halves round up, also for negative values. Example: 2.345
+      // with digits 2 gives floor(234.5+0.5)/100 = 2.35, and -2.347 gives -2.35.
+      double rd = Math.Floor((input*fak)+0.5)/fak;
       return rd;
     }
 
@@ -443,10 +442,9 @@ namespace Alsavik.Common
         {
           System.Web.Services.Protocols.SoapException webEx
             = (ex as System.Web.Services.Protocols.SoapException);
-          // SubCode may be null for a SOAP fault; any exception raised here ends in the catch
-          // below.
+          // SubCode is null for most SOAP faults; the subcode is then left empty.
           tempMsg += "SOAP Exception with code: " + webEx.Code + "," +
-                     Environment.NewLine + "                 subcode: " + webEx.SubCode.Code +
+                     Environment.NewLine + "                 subcode: " + webEx.SubCode?.Code +
                      Environment.NewLine + "and detail: " + webEx.Detail;
         }
 
@@ -805,11 +803,11 @@ namespace Alsavik.Common
     public static string GetSqlServerDate(DateTime dt, bool withQuotes)
     {
 			if( withQuotes )
-				return "'"+dt.ToString("MM/dd/yyyy HH:mm:ss").Replace(".","/")+"'";
+				return "'"+dt.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace(".","/")+"'";
 
-			// Dots are replaced with slashes because the "/" in the format is the culture's date
-			// separator, which can be a dot.
-			return dt.ToString("MM/dd/yyyy HH:mm:ss").Replace(".","/");
+			// The invariant culture keeps "/" and ":" as the separators, whatever the current
+			// culture uses, so the string holds no dots to replace.
+			return dt.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace(".","/");
     }
 
     static public string MuBeFi(Label pLabel)
@@ -847,6 +845,7 @@ namespace Alsavik.Common
         process.Start();
         string drives=process.StandardOutput.ReadToEnd();
         process.WaitForExit();
+        process.Dispose();
         // Splits on CRLF only; empty lines are dropped, so an empty subst output gives an empty
         // list.
         string[] drivearr=drives.Split (new string []{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
@@ -882,7 +881,7 @@ namespace Alsavik.Common
         // treated as substitutions; any other line is skipped.
         if (paths.Count==2)
         {
-          if (paths[0].Value.StartsWith (pPath.Substring(0,3)))
+          if (paths[0].Value.StartsWith (pPath.Substring(0,3), StringComparison.OrdinalIgnoreCase))
           {
 						// Keeps the text from the second matched path onward and appends the input
 						// minus its two-character drive prefix, so the rest of the path follows
@@ -908,6 +907,7 @@ namespace Alsavik.Common
         process.Start();
         string drives=process.StandardOutput.ReadToEnd();
         process.WaitForExit();
+        process.Dispose();
         return drives.Split (new string []{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
       }
       catch (Exception exc)
@@ -1006,6 +1006,7 @@ namespace Alsavik.Common
         int timeout = 250; 
         // With a 250 ms timeout, a slow but reachable host can still count as unreachable.
         PingReply reply = pingSender.Send(parsedHost, timeout, buffer, options); 
+        pingSender.Dispose();
         if ( reply.Status == IPStatus.Success)
           return true;
         else

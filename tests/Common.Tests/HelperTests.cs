@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Alsavik.Common;
 using Xunit;
@@ -63,6 +64,7 @@ namespace Common.Tests
     [Theory]
     [InlineData(1.25, 1, 1.3)]
     [InlineData(-1.25, 1, -1.2)]
+    [InlineData(-2.347, 2, -2.35)]
     [InlineData(7.0, 0, 7.0)]
     public void RoundDouble_RoundsHalfUp(double input, int digits, double expected)
     {
@@ -161,6 +163,11 @@ namespace Common.Tests
       msg = Helper.TraceEx(null, new COMException("port busy", unchecked((int)0x80004005)));
       Assert.StartsWith("An error has occurred:", msg);
       Assert.Contains("(hex code: 80004005)", msg);
+
+      // a SOAP fault without a subcode, the usual kind
+      msg = WithDialogsClosed(() => Helper.TraceEx(null, new SoapException("no such method", SoapException.ClientFaultCode)));
+      Assert.Contains("SOAP Exception with code: ", msg);
+      Assert.EndsWith("no such method", msg);
     }
   }
 }
