@@ -256,10 +256,12 @@ namespace S40_Download2
             // the event are not part of the output.
             XmlSerializer xs = new XmlSerializer(typeof(Config));
             // An existing file is overwritten. Nothing here catches exceptions, so an error while
-            // writing reaches the caller, and the writer is then not closed.
-            TextWriter w = new StreamWriter(fileName);
-            xs.Serialize(w, this);
-            w.Close();
+            // writing reaches the caller, and the writer is closed on the way out as well.
+            using (TextWriter w = new StreamWriter(fileName))
+            {
+                xs.Serialize(w, this);
+                w.Close();
+            }
         }
 
         public static Config fromXML()
@@ -281,11 +283,14 @@ namespace S40_Download2
 
                         try
                         {
-                            TextReader r = new StreamReader(fn);
-                            // A missing or malformed file throws here, and the catch below
-                            // replaces the object with a default instance.
-                            _instance = (Config)xs.Deserialize(r);
-                            r.Close();
+                            using (TextReader r = new StreamReader(fn))
+                            {
+                                // A malformed file throws here and the reader is closed. The
+                                // catch below, which also takes a missing file, replaces the
+                                // object with a default instance.
+                                _instance = (Config)xs.Deserialize(r);
+                                r.Close();
+                            }
                         }
                         catch (Exception ex)
                         {

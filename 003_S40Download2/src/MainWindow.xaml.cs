@@ -844,6 +844,7 @@ namespace S40_Download2
             proc.StartInfo.Arguments = m_profileFilename;
             proc.Start();
             if(proc.Id != 0) {}
+            proc.Dispose();
         }
 
         private void displayResultButton_Click(object sender, RoutedEventArgs e)
@@ -873,6 +874,7 @@ namespace S40_Download2
             proc.StartInfo.Arguments = m_resultFilename;
             proc.Start();
             if(proc.Id != 0) {}
+            proc.Dispose();
         }
 
         private void MenuItem_SerialPort_Click(object sender, RoutedEventArgs e)

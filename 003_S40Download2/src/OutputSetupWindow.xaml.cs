@@ -37,7 +37,8 @@ namespace S40_Download2
 		{
 			get {return _device;}
 			// Every assignment rebuilds both lists, because the available norms depend on Device
-			// (version G vs F of AS 4059). It also adds another PropertyChanged subscription.
+			// (version G vs F of AS 4059). FillItemsList subscribes to PropertyChanged once, until
+			// the window closes.
 			set { _device = value; FillItemsList();}
 		}
 		
@@ -48,6 +49,7 @@ namespace S40_Download2
 		{
 			InitializeComponent();
 			InitializeIcon();
+			Closed += (sender, e) => Config.Instance.PropertyChanged -= Default_PropertyChanged;
 		}
 		
 			
@@ -60,6 +62,7 @@ namespace S40_Download2
 			// Set the ItemsSource of the ListView object
 			availableNormsListView.ItemsSource = CreateItemsList();
 			selectedNormsListView.ItemsSource = ReadSelectedNormsListFromSettings();
+			Config.Instance.PropertyChanged -= new PropertyChangedEventHandler(Default_PropertyChanged);
 			Config.Instance.PropertyChanged += new PropertyChangedEventHandler(Default_PropertyChanged);
 		}
 
@@ -228,19 +231,19 @@ namespace S40_Download2
 			if(tempItems.Count > 1) {
 				// The sort direction follows the type of the first entry. Ascending keeps "AC"
 				// first; the swapped lambda parameters sort descending so a leading "NIST" stays
-				// first.
+				// first. OrderBy is stable, so norms of the same type keep their order.
 				if(tempItems.ElementAt(0).Type == "AC") {
-					tempItems.Sort((x, y) =>
+					tempItems = tempItems.OrderBy(t => t, Comparer<TypeNorm>.Create((x, y) =>
 			               x.Type == null && y.Type == null ? 0
 			               : x.Type == null ? -1
 			               : y.Type == null ? 1
-			               : x.Type.CompareTo(y.Type));
+			               : x.Type.CompareTo(y.Type))).ToList();
                 } else {
-					tempItems.Sort((y, x) =>
+					tempItems = tempItems.OrderBy(t => t, Comparer<TypeNorm>.Create((y, x) =>
 			               x.Type == null && y.Type == null ? 0
 			               : x.Type == null ? -1
 			               : y.Type == null ? 1
-			               : x.Type.CompareTo(y.Type));
+			               : x.Type.CompareTo(y.Type))).ToList();
                 }
 
 			}

@@ -1476,15 +1476,19 @@ namespace S40_Download2
                         readIndex(upperMicronSize, ref upperIndex);
                     }
 
-                    // calculateValue may return -1 here. Unlike NAS, that value is passed straight
-                    // into the GOST table lookup.
+                    // A missing band (-1) is skipped, as in NAS. The GOST class is then the
+                    // maximum over the bands that are present.
                     values = calculateValue(lowerIndex, upperIndex);
-                    gostClass = m_normGOST17216.getGostClassFromTable1(lowerMicronSize, upperMicronSize, values, measuredVolume);
-                    if (gostClass > maxGostClass)
-                        maxGostClass = gostClass;
+                    if (values != -1)
+                    {
+                        gostClass = m_normGOST17216.getGostClassFromTable1(lowerMicronSize, upperMicronSize, values, measuredVolume);
+                        if (gostClass > maxGostClass)
+                            maxGostClass = gostClass;
+                    }
 
                 }
-                // Classes of 18 or higher collapse to ">17". A maximum of -1 prints as "00".
+                // Classes of 18 or higher collapse to ">17". A maximum of -1 prints as "00". If no
+                // band could be evaluated, maxGostClass stays at -3 and prints as "-3", as in NAS.
                 if (maxGostClass == -1)
                     tmpResponse = "00";
                 else if (maxGostClass >= 18)
@@ -1568,10 +1572,10 @@ namespace S40_Download2
                 if (size2 == -2)
                     index2 = 0;
 
-                // If a size column is missing, index1 or index2 stays -1. The difference is then
-                // off by one or negative rather than reported as missing.
+                // If a size column is missing, index1 or index2 stays -1. The band then gets
+                // the lookup error -2, which ends the per-band list at "Error".
                 values = index1 - index2;
-                as4059Class = m_normAS4059.GetNIST_AS4059_Class_differential(i, values, measuredVolume);
+                as4059Class = (index1 == -1 || index2 == -1) ? -2 : m_normAS4059.GetNIST_AS4059_Class_differential(i, values, measuredVolume);
                 if (as4059Class > maxAsClass)
                 {
                     maxAsClass = as4059Class;
@@ -1976,7 +1980,8 @@ namespace S40_Download2
                 readIndex(lowerMicronSize, ref lowerIndex);
                 readIndex(upperMicronSize, ref upperIndex);
                 values = calculateValue(lowerIndex, upperIndex);
-                navairClass = m_normNAVAIR_01_1A_17.getNAVAIRClass(lowerMicronSize, upperMicronSize, values, measuredVolume);
+                // A missing band (-1) is no count: it prints as "-".
+                navairClass = values == -1 ? "-" : m_normNAVAIR_01_1A_17.getNAVAIRClass(lowerMicronSize, upperMicronSize, values, measuredVolume);
                 response += "\t" + navairClass;
             }
         }

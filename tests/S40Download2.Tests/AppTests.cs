@@ -89,6 +89,34 @@ namespace S40Download2.Tests
             Assert.Equal("", line);
         }
 
+        // the download's private steps, called as readResult calls them
+        static object[] CallPrivate(S40Box box, string method, params object[] args)
+        {
+            typeof(S40Box).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, args);
+            return args;
+        }
+
+        [Fact]
+        public void MeasVolume_IsTheFirstNumberOfTheLine()
+        {
+            object[] args = CallPrivate(new S40Box(), "readMeasVolume", "MeasVolume: 9.98245 12000000", 0.0);
+            Assert.Equal(9.98245, (double)args[1]);
+        }
+
+        [Fact]
+        public void GostCell_SkipsBandsWhoseSizeColumnIsMissing()
+        {
+            S40Box box = new S40Box();
+            NormGOST17216 gost = new NormGOST17216();
+            gost.init();
+            box.setNormGOST17216(gost);
+            // the header of an ISO 11171 counter holds none of the GOST sizes
+            typeof(S40Box).GetField("m_particleSizeArray", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(box, new[] { ">4", ">6", ">14" });
+            typeof(S40Box).GetField("m_originResponseArray", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(box, new[] { "900", "300", "20" });
+            object[] args = CallPrivate(box, "addDataGOST17216", 100.0, "LATEX", "");
+            Assert.Equal("\t-3", args[2]);
+        }
+
         [Theory]
         [InlineData("S40_oPnD-1234-A", "S40_oPnD", "ACNIST")]
         [InlineData("S4031-1234-A", "S4031", "ISO11171")]
