@@ -85,14 +85,15 @@ namespace Alsavik.Interop
         void remove_OnDeviceRemoval(_IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler handler);
     }
 
-#pragma warning disable 0465
     internal sealed partial class _IPortChangeNotifierEvents_EventProvider {
 
         /// <summary>
-        /// Called by Dispose: unadvises every sink still listed and releases the connection point.
-        /// Errors are swallowed, so a sink whose Unadvise fails ends the loop without an exception.
+        /// The finalizer, which Dispose runs through object.Finalize and the garbage collector runs
+        /// when Dispose was not called: unadvises every sink still listed and releases the
+        /// connection point. Errors are swallowed, so a sink whose Unadvise fails ends the loop
+        /// without an exception.
         /// </summary>
-        public void Finalize() {
+        ~_IPortChangeNotifierEvents_EventProvider() {
             lock(this) {
                 try {
                     if ((null != m_ConnectionPoint)) {
@@ -111,9 +112,9 @@ namespace Alsavik.Interop
     internal sealed partial class _IPortChangeNotifierCustomEvents_EventProvider {
 
         /// <summary>
-        /// Same as the other provider's Finalize, for the custom events' sinks.
+        /// Same as the other provider's finalizer, for the custom events' sinks.
         /// </summary>
-        public void Finalize() {
+        ~_IPortChangeNotifierCustomEvents_EventProvider() {
             lock(this) {
                 try {
                     if ((null != m_ConnectionPoint)) {
@@ -128,5 +129,4 @@ namespace Alsavik.Interop
             }
         }
     }
-#pragma warning restore 0465
 }

@@ -154,8 +154,8 @@ namespace Alsavik.Interop
         }
         
         public void Dispose() {
-            this.Finalize();
-            // Suppressing finalization after Finalize has run keeps the garbage collector from
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            // Suppressing finalization after the finalizer has run keeps the garbage collector from
             // calling it a second time.
             GC.SuppressFinalize(this);
         }

@@ -158,7 +158,7 @@ namespace Alsavik.Interop
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Stops the garbage collector from running the finalizer again after Dispose has
             // already run it.
             GC.SuppressFinalize(this);

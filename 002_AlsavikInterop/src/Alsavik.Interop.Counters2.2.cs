@@ -615,12 +615,12 @@ internal sealed partial class _ICounterEvents_EventProvider : _ICounterEvents_Ev
     }
 
     /// <summary>
-    /// Calls Finalize directly and then suppresses finalization, so that cleanup does not run a
-    /// second time from the finalizer thread.
+    /// Runs the finalizer through object.Finalize and then suppresses finalization, so that
+    /// cleanup does not run a second time from the finalizer thread.
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
 

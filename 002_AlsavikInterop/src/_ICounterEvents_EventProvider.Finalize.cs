@@ -1,14 +1,13 @@
-#pragma warning disable 465 // a plain Finalize is what Dispose calls
-
 namespace Alsavik.Interop
 {
 internal sealed partial class _ICounterEvents_EventProvider
 {
     /// <summary>
-    /// The cleanup that Dispose calls: it unadvises every sink still listed and releases the
+    /// The finalizer that Dispose runs through object.Finalize, and the garbage collector runs
+    /// when Dispose was not called: it unadvises every sink still listed and releases the
     /// connection point, swallowing errors.
     /// </summary>
-    public void Finalize()
+    ~_ICounterEvents_EventProvider()
     {
         lock (this)
         {

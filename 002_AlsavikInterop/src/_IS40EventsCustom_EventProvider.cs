@@ -176,9 +176,9 @@ namespace Alsavik.Interop
 
 		public void Dispose()
 		{
-			// Runs this class's finalizer logic directly, then suppresses the garbage collector's
-			// call so it does not run again.
-			this.Finalize();
+			// Runs this class's finalizer through object.Finalize, then suppresses the garbage
+			// collector's call so it does not run again.
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

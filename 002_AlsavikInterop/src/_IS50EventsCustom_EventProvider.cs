@@ -1691,10 +1691,10 @@ namespace Alsavik.Interop
 		// suppresses finalization of this object.
 		public void Dispose()
 		{
-			// Calls this class's Finalize directly. GC.SuppressFinalize then keeps the garbage
-			// collector from running the finalizer again for this instance. Each call to Dispose
-			// runs Finalize once more.
-			Finalize();
+			// Runs this class's finalizer through object.Finalize. GC.SuppressFinalize then keeps
+			// the garbage collector from running it again for this instance. Each call to Dispose
+			// runs the finalizer once more.
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 

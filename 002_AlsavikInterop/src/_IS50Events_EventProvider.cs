@@ -1286,12 +1286,12 @@ namespace Alsavik.Interop
         }
 
         /// <summary>
-        /// Dispose calls Finalize directly and then GC.SuppressFinalize, so the runtime will not
-        /// run the finalizer again for this instance.
+        /// Dispose runs the finalizer through object.Finalize and then GC.SuppressFinalize, so the
+        /// runtime will not run the finalizer again for this instance.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

@@ -27,6 +27,20 @@ namespace Counters.Tests
             return (T)Provider(typeof(T), out point);
         }
 
+        // the provider over a stand-in with two handlers added through its add method
+        static object ProviderWithTwoHandlers(Type eventInterface, out StubConnectionPoint point)
+        {
+            object events = Provider(eventInterface, out point);
+            MethodInfo add = eventInterface.GetMethods().First(m => m.Name.StartsWith("add_"));
+            Type handler = add.GetParameters()[0].ParameterType;
+            for (int i = 0; i < 2; i++)
+            {
+                var args = handler.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType));
+                add.Invoke(events, new object[] { Expression.Lambda(handler, Expression.Empty(), args).Compile() });
+            }
+            return events;
+        }
+
         [Theory]
         [InlineData(typeof(_ICounterEvents_Event))]
         [InlineData(typeof(_ICounterEventsCustom_Event))]
@@ -35,20 +49,22 @@ namespace Counters.Tests
         [InlineData(typeof(_IS50Events_Event))]
         [InlineData(typeof(_IS50EventsCustom_Event))]
         [InlineData(typeof(_IS70Events_Event))]
-        public void EachProvider_AdvisesItsSourceInterface_AndDisposeUnadvisesAll(Type eventInterface)
+        public void EachProvider_AdvisesItsSourceInterface_AndDisposeOrCollectionUnadvisesAll(Type eventInterface)
         {
-            object events = Provider(eventInterface, out StubConnectionPoint point);
-            MethodInfo add = eventInterface.GetMethods().First(m => m.Name.StartsWith("add_"));
-            Type handler = add.GetParameters()[0].ParameterType;
-            for (int i = 0; i < 2; i++)
-            {
-                var args = handler.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType));
-                add.Invoke(events, new object[] { Expression.Lambda(handler, Expression.Empty(), args).Compile() });
-            }
+            object events = ProviderWithTwoHandlers(eventInterface, out StubConnectionPoint point);
             Type sourceInterface = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
             Assert.Equal(2, point.Sinks.Values.Count(sourceInterface.IsInstanceOfType));
 
             ((IDisposable)events).Dispose();
+            Assert.Empty(point.Sinks);
+
+            // a provider that nobody disposes unadvises in its finalizer; it is made on another
+            // thread, so that no stack slot of this one keeps it alive
+            var thread = new System.Threading.Thread(() => ProviderWithTwoHandlers(eventInterface, out point));
+            thread.Start();
+            thread.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Assert.Empty(point.Sinks);
         }
 

@@ -81,7 +81,7 @@ namespace Ports.Tests
         }
 
         [Fact]
-        public void DisposeUnadvisesAllSinks()
+        public void DisposeOrCollectionUnadvisesAllSinks()
         {
             var events = Provider<_IPortChangeNotifierEvents_Event>();
             events.add_OnDeviceArrival(Arrival("A"));
@@ -89,6 +89,15 @@ namespace Ports.Tests
 
             ((IDisposable)events).Dispose();
 
+            Assert.Empty(point.Sinks);
+
+            // a provider that nobody disposes unadvises in its finalizer; it is made on another
+            // thread, so that no stack slot of this one keeps it alive
+            var thread = new System.Threading.Thread(() => Provider<_IPortChangeNotifierEvents_Event>().add_OnDeviceArrival(Arrival("B")));
+            thread.Start();
+            thread.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Assert.Empty(point.Sinks);
         }
 

@@ -618,12 +618,12 @@ internal sealed partial class _IS70Events_EventProvider: _IS70Events_Event, Syst
     }
 
     /// <summary>
-    /// Calls the class's Finalize to run its cleanup now, then tells the garbage collector not to
-    /// run the finalizer again for this object.
+    /// Runs the class's finalizer through object.Finalize to clean up now, then tells the garbage
+    /// collector not to run the finalizer again for this object.
     /// </summary>
     public void Dispose()
     {
-        this.Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
     }
 
