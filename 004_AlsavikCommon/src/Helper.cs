@@ -803,11 +803,11 @@ namespace Alsavik.Common
     public static string GetSqlServerDate(DateTime dt, bool withQuotes)
     {
 			if( withQuotes )
-				return "'"+dt.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace(".","/")+"'";
+				return "'"+dt.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"'";
 
 			// The invariant culture keeps "/" and ":" as the separators, whatever the current
-			// culture uses, so the string holds no dots to replace.
-			return dt.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture).Replace(".","/");
+			// culture uses.
+			return dt.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
     }
 
     static public string MuBeFi(Label pLabel)
