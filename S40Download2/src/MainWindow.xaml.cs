@@ -332,8 +332,8 @@ namespace S40_Download2
             String logMsg                   = "";
             String serialNo                 = "";
             Int32  progressCount            = 0;
-            Boolean timeInfoIsAvailable     = false;
-            System.Collections.ArrayList measurments = new System.Collections.ArrayList();
+            Boolean argo                    = false;
+            System.Collections.ArrayList profileList = new System.Collections.ArrayList();
 
             // Do not access the counter hardware here, because this code runs in a different thread!
             S40Box s40Box = new S40Box();
@@ -382,7 +382,7 @@ namespace S40_Download2
                 worker.ReportProgress(progressCount);
 
                 // Reading ID -------------------------------------------------------------
-                if (!s40Box.readID(worker, ref progressCount,ref timeInfoIsAvailable, ref serialNo))
+                if (!s40Box.readID(worker, ref progressCount,ref argo, ref serialNo))
                 {
                     finalize(s40Box,false,ref progressCount,worker,"readResult   Error while reading the device id");
                     return;
@@ -405,7 +405,7 @@ namespace S40_Download2
                 worker.ReportProgress(progressCount);
 
                 // Reading profile -------------------------------------------------------
-                if (!s40Box.readProfile(true,worker,ref progressCount,ref measurments)) // true: DL results
+                if (!s40Box.readProfile(true,worker,ref progressCount,ref profileList)) // true: DL results
                 {
                     finalize(s40Box,false,ref progressCount,worker,"readResult   Error while reading the profile");
                     return;
