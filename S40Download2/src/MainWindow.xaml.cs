@@ -200,15 +200,12 @@ namespace S40_Download2
 
         private void InitializeMainWindowAndMenuTitles()
         {
-            String tmpString = "S40";
-            tmpString = "OPCount";
-
             menuS40.Width = 70;
             mainMenu.Width = 180;
             Title = m_softwareName;
             // At runtime the S40 menu header reads "OPCount", while its item names in XAML keep
             // the S40 prefix.
-            menuS40.Header = tmpString;
+            menuS40.Header = "OPCount";
             menuHelpAbout.Header = "About " + m_softwareName;
         }
 
@@ -420,7 +417,7 @@ namespace S40_Download2
                 worker.ReportProgress(progressCount);
 
                 // Reading results -----------------------------------------------------
-                if (!s40Box.readResult(worker,ref progressCount, timeInfoIsAvailable, serialNo, measurments))
+                if (!s40Box.readResult(worker,ref progressCount, argo, serialNo, profileList))
                 {
                     finalize(s40Box,false,ref progressCount,worker,"readResult   Error while reading the results");
                     return;
