@@ -31,21 +31,19 @@ namespace S40_Download2 {
             //initialize the return value with -2 (no matching limits found)
             int ret_value = -2;
             //we are searching for the index where lowerLimit and upperLimit matche the values in the table lower and higher limit row
-            int higher = -1;
-            // Despite their names, these two variables hold a row's lower limit (higher) and upper
-            // limit (lower).
-            int lower = -1;
+            int rowLower = -1;
+            int rowUpper = -1;
             //calculation of the value per 100 ml
             double vol = (((double)value) * 100.0) / perMl;
             //iterate through the rows of size limits
             for (int j = 0; j < m_table_100ml_NAS.GetLength(0); j++) {
                 //get the values from the limit row
-                higher = m_table_100ml_NAS[j, 0];
+                rowLower = m_table_100ml_NAS[j, 0];
                 // Limits must match a row exactly. Any pair not in column 0/1, such as 5-25,
                 // leaves the result at -2.
-                lower = m_table_100ml_NAS[j, 1];
+                rowUpper = m_table_100ml_NAS[j, 1];
                 //look for the match
-                if (lowerLimit == higher && upperLimit == lower) {
+                if (lowerLimit == rowLower && upperLimit == rowUpper) {
                     //every column in table is one class; the for loop starts with 2 because columns 0 and 1 are of no interest for us - they are mere limits
                     for (int i = 2; i < m_table_100ml_NAS.GetLength(1); i++) {
                         //is the vol smaller or equal than the value in the table?
