@@ -1507,10 +1507,10 @@ namespace S40_Download2
         private void addDataAS4059F_differential(double measuredVolume, string calibration, ref string response)
         {
             string s = "";
-            int size1 = 0;
-            int size2 = 0;
-            int index1 = -1;
-            int index2 = -1;
+            int lowerIndex = 0;
+            int upperIndex = 0;
+            int lowerCount = -1;
+            int upperCount = -1;
             int values = 0;
             int as4059Class = -3;
             int maxAsClass = -3;
@@ -1534,48 +1534,48 @@ namespace S40_Download2
             }
             for (int i = 0; i < 5; i++)
             {
-                index1 = -1;
-                index2 = -1;
+                lowerCount = -1;
+                upperCount = -1;
 
                 if (i == 0)
                 {
-                    readIndex(6, ref size1);
-                    readIndex(14, ref size2);
+                    readIndex(6, ref lowerIndex);
+                    readIndex(14, ref upperIndex);
                 }
                 else if (i == 1)
                 {
-                    readIndex(14, ref size1);
-                    readIndex(21, ref size2);
+                    readIndex(14, ref lowerIndex);
+                    readIndex(21, ref upperIndex);
                 }
                 else if (i == 2)
                 {
-                    readIndex(21, ref size1);
-                    readIndex(38, ref size2);
+                    readIndex(21, ref lowerIndex);
+                    readIndex(38, ref upperIndex);
                 }
                 else if (i == 3)
                 {
-                    readIndex(38, ref size1);
-                    readIndex(70, ref size2);
+                    readIndex(38, ref lowerIndex);
+                    readIndex(70, ref upperIndex);
                 }
                 else if (i == 4)
                 {
-                    readIndex(70, ref size1);
+                    readIndex(70, ref lowerIndex);
                     // The sentinel -2 marks the open-ended top band (>70 µm). Its upper cumulative
                     // count is taken as 0, so the band value equals the cumulative count at 70 µm.
-                    size2 = -2;
+                    upperIndex = -2;
                 }
 
-                if (size1 > -1)
-                    index1 = Convert.ToInt32(m_originResponseArray[size1]);
-                if (size2 > -1)
-                    index2 = Convert.ToInt32(m_originResponseArray[size2]);
-                if (size2 == -2)
-                    index2 = 0;
+                if (lowerIndex > -1)
+                    lowerCount = Convert.ToInt32(m_originResponseArray[lowerIndex]);
+                if (upperIndex > -1)
+                    upperCount = Convert.ToInt32(m_originResponseArray[upperIndex]);
+                if (upperIndex == -2)
+                    upperCount = 0;
 
-                // If a size column is missing, index1 or index2 stays -1. The band then gets
-                // the lookup error -2, which ends the per-band list at "Error".
-                values = index1 - index2;
-                as4059Class = (index1 == -1 || index2 == -1) ? -2 : m_normAS4059.GetNIST_AS4059_Class_differential(i, values, measuredVolume);
+                // If a size column is missing, lowerCount or upperCount stays -1. The band then
+                // gets the lookup error -2, which ends the per-band list at "Error".
+                values = lowerCount - upperCount;
+                as4059Class = (lowerCount == -1 || upperCount == -1) ? -2 : m_normAS4059.GetNIST_AS4059_Class_differential(i, values, measuredVolume);
                 if (as4059Class > maxAsClass)
                 {
                     maxAsClass = as4059Class;
@@ -1644,8 +1644,8 @@ namespace S40_Download2
         private void addDataAS4059E_cumulative(double measuredVolume, string calibration, ref string response)
         {
             string s = "";
-            int size = 0;
-            int index = -1;
+            int index = 0;
+            int count = -1;
             int as4059Class = -3;
             int maxAsClass = -3;
             int maxSizeIndex = 0;
@@ -1667,22 +1667,22 @@ namespace S40_Download2
                 for (int i = 0; i < 6; i++)
                 {
                     if (i == 0)
-                        readIndex(4, ref size);
+                        readIndex(4, ref index);
                     else if (i == 1)
-                        readIndex(6, ref size);
+                        readIndex(6, ref index);
                     else if (i == 2)
-                        readIndex(14, ref size);
+                        readIndex(14, ref index);
                     else if (i == 3)
-                        readIndex(21, ref size);
+                        readIndex(21, ref index);
                     else if (i == 4)
-                        readIndex(38, ref size);
+                        readIndex(38, ref index);
                     else if (i == 5)
-                        readIndex(70, ref size);
+                        readIndex(70, ref index);
 
-                    if (size > -1)
+                    if (index > -1)
                     {
-                        index = Convert.ToInt32(m_originResponseArray[size]);
-                        as4059Class = m_normAS4059.getNIST_AS4059_Class_cumulative(i, index, measuredVolume);
+                        count = Convert.ToInt32(m_originResponseArray[index]);
+                        as4059Class = m_normAS4059.getNIST_AS4059_Class_cumulative(i, count, measuredVolume);
                         if (as4059Class > maxAsClass)
                         {
                             maxAsClass = as4059Class;
@@ -1748,8 +1748,8 @@ namespace S40_Download2
         private void addDataGJB420A(double measuredVolume, string calibration, ref string response)
         {
             string s = "";
-            int size = 0;
-            int index = -1;
+            int index = 0;
+            int count = -1;
             int gjbClass = -3;
             string tmpResponse = "";
             String tmpResponse2 = "(";
@@ -1767,20 +1767,20 @@ namespace S40_Download2
                 for (int i = 0; i < 5; i++)
                 {
                     if (i == 0)
-                        readIndex(2, ref size);
+                        readIndex(2, ref index);
                     else if (i == 1)
-                        readIndex(5, ref size);
+                        readIndex(5, ref index);
                     else if (i == 2)
-                        readIndex(15, ref size);
+                        readIndex(15, ref index);
                     else if (i == 3)
-                        readIndex(25, ref size);
+                        readIndex(25, ref index);
                     else if (i == 4)
-                        readIndex(50, ref size);
+                        readIndex(50, ref index);
 
-                    if (size > -1)
+                    if (index > -1)
                     {
-                        index = Convert.ToInt32(m_originResponseArray[size]);
-                        gjbClass = m_normISO11218.getAC_GJB420A_Class(i, index, measuredVolume);
+                        count = Convert.ToInt32(m_originResponseArray[index]);
+                        gjbClass = m_normISO11218.getAC_GJB420A_Class(i, count, measuredVolume);
                     
                         if (gjbClass == -3)
                         {
@@ -1820,8 +1820,8 @@ namespace S40_Download2
         private void addDataGJB420B(double measuredVolume, string calibration, ref string response)
         {
             string s = "";
-            int size = 0;
-            int index = -1;
+            int index = 0;
+            int count = -1;
             int gjbClass = -3;
             String tmpResponse = "";
             String tmpResponse2 = "(";
@@ -1841,22 +1841,22 @@ namespace S40_Download2
                 for (int i = 0; i < 6; i++)
                 {
                     if (i == 0)
-                        readIndex(4, ref size);
+                        readIndex(4, ref index);
                     else if (i == 1)
-                        readIndex(6, ref size);
+                        readIndex(6, ref index);
                     else if (i == 2)
-                        readIndex(14, ref size);
+                        readIndex(14, ref index);
                     else if (i == 3)
-                        readIndex(21, ref size);
+                        readIndex(21, ref index);
                     else if (i == 4)
-                        readIndex(38, ref size);
+                        readIndex(38, ref index);
                     else if (i == 5)
-                        readIndex(70, ref size);
+                        readIndex(70, ref index);
 
-                    if (size > -1)
+                    if (index > -1)
                     {
-                        index = Convert.ToInt32(m_originResponseArray[size]);
-                        gjbClass = m_normISO11218.getNIST_GJB420B_Class(i, index, measuredVolume);
+                        count = Convert.ToInt32(m_originResponseArray[index]);
+                        gjbClass = m_normISO11218.getNIST_GJB420B_Class(i, count, measuredVolume);
 
 
                         // Only sizes 6–38 µm (i 1..4) take part in the maximum. 4 µm and 70 µm are
