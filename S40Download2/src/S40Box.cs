@@ -1411,7 +1411,6 @@ namespace S40_Download2
         private void addDataGOST17216(double measuredVolume, string calibration, ref string response)
         {
             string s = "";
-            int index = -1;
             int lowerMicronSize = 0;
             int lowerIndex = 0;
             int upperMicronSize = 0;
@@ -1926,8 +1925,6 @@ namespace S40_Download2
         private void addDataNAVAIR_01_1A_17(double measuredVolume, string calibration, ref string response)
         {
             string navairClass = "";
-            string s = "";
-            int index = -1;
             string tmpResponse = "";
             int lowerMicronSize = 0;
             int lowerIndex = 0;
@@ -2275,9 +2272,7 @@ namespace S40_Download2
 
         private string createSensorValues(string argoResponse)
         {
-            string s = "";
             string result = "";
-            int index = -1;
             // Both checks can match. When "LubCosH2O+;" is present the second block overwrites the
             // first, which adds the C and P fields.
             if (argoResponse.Contains(LUBCOSH2O))
