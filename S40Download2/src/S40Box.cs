@@ -2216,8 +2216,8 @@ namespace S40_Download2
         /// </summary>
         private byte[] stringToByteArray(string str)
         {
-            ASCIIEncoding ebcdic = new ASCIIEncoding();
-            return (ebcdic.GetBytes(str));
+            ASCIIEncoding ascii = new ASCIIEncoding();
+            return (ascii.GetBytes(str));
         }
 
         /// <summary>
@@ -2225,8 +2225,8 @@ namespace S40_Download2
         /// </summary>
         private String ByteArrayToString(byte[] arr)
         {
-            ASCIIEncoding ebcdic = new ASCIIEncoding();
-            return (ebcdic.GetString(arr));
+            ASCIIEncoding ascii = new ASCIIEncoding();
+            return (ascii.GetString(arr));
         }
 
         //"ProfileName: S40_oPnD <0349>
