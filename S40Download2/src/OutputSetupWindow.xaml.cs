@@ -49,7 +49,7 @@ namespace S40_Download2
 		{
 			InitializeComponent();
 			InitializeIcon();
-			Closed += (sender, e) => Config.Instance.PropertyChanged -= Default_PropertyChanged;
+			Closed += (sender, e) => Config.Instance.PropertyChanged -= Config_PropertyChanged;
 		}
 		
 			
@@ -62,8 +62,8 @@ namespace S40_Download2
 			// Set the ItemsSource of the ListView object
 			availableNormsListView.ItemsSource = CreateItemsList();
 			selectedNormsListView.ItemsSource = ReadSelectedNormsListFromSettings();
-			Config.Instance.PropertyChanged -= new PropertyChangedEventHandler(Default_PropertyChanged);
-			Config.Instance.PropertyChanged += new PropertyChangedEventHandler(Default_PropertyChanged);
+			Config.Instance.PropertyChanged -= new PropertyChangedEventHandler(Config_PropertyChanged);
+			Config.Instance.PropertyChanged += new PropertyChangedEventHandler(Config_PropertyChanged);
 		}
 
         private void InitializeIcon()
@@ -97,7 +97,7 @@ namespace S40_Download2
 		}
 		
 		// Listen for changes in the settings, which have an affect on the User Settings Dialog GUI
-        private void Default_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void Config_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
 			// Only the two type switches change which norms can be offered, so other settings are
 			// ignored.
