@@ -192,7 +192,7 @@ namespace S40_Download2
 		{
 			MessageBoxImage icon = MessageBoxImage.Error;
 			MessageBoxButton btns = MessageBoxButton.OK;
-			bool firstElement = true;
+			bool isNew = true;
 			List<TypeNorm> tempItems = new List<TypeNorm>();
 			
 			// Prepare the selected list
@@ -209,15 +209,15 @@ namespace S40_Download2
 				foreach(TypeNorm selTypeNorm in selectedNormsListView.Items){
 					// Duplicates are detected by comparing values, since list entries are separate
 					// TypeNorm copies, not shared instances.
-					firstElement = true;
+					isNew = true;
 					if((selTypeNorm.Type == availTypeNorm.Type) && (selTypeNorm.Norm == availTypeNorm.Norm)) {
-						firstElement = false;
+						isNew = false;
 						break;
 					}
 				}
 				// When the selected list is empty the inner loop never runs, so this flag keeps
 				// its value from the previous item.
-				if(firstElement){
+				if(isNew){
 					TypeNorm newTypeNorm = new TypeNorm();
 					newTypeNorm.Type = availTypeNorm.Type;
 					newTypeNorm.Norm = availTypeNorm.Norm;
@@ -257,8 +257,8 @@ namespace S40_Download2
 		{
 			MessageBoxImage icon = MessageBoxImage.Error;
 			MessageBoxButton btns = MessageBoxButton.OK;
-			bool firstElement = true;
-			List<TypeNorm> availableItems = new List<TypeNorm>();
+			bool keep = true;
+			List<TypeNorm> remainingItems = new List<TypeNorm>();
 			
 			// Prepare the list of remaining selected norms
 			if(selectedNormsListView.SelectedItems.Count == 0) {
@@ -268,22 +268,22 @@ namespace S40_Download2
 				// Items are removed by matching Type and Norm, so every entry equal to a
 				// highlighted one is dropped.
 				foreach(TypeNorm typeNorm in selectedNormsListView.SelectedItems){
-					firstElement = true;
+					keep = true;
 					if((typeNorm.Type == selTypeNorm.Type) && (typeNorm.Norm == selTypeNorm.Norm)) {
-						firstElement = false;
+						keep = false;
 						break;
 					}
 				}
-				if(firstElement){
+				if(keep){
 					TypeNorm newTypeNorm = new TypeNorm();
 					newTypeNorm.Type = selTypeNorm.Type;
 					newTypeNorm.Norm = selTypeNorm.Norm;
-					availableItems.Add(newTypeNorm);
+					remainingItems.Add(newTypeNorm);
 				}
 			}
 
             // Set the ItemsSource of the Selected Norms ListView object and clear the selected norms selection
-			selectedNormsListView.ItemsSource = availableItems;
+			selectedNormsListView.ItemsSource = remainingItems;
 			selectedNormsListView.SelectedIndex = -1;
 		}
 		
@@ -291,35 +291,35 @@ namespace S40_Download2
 		private void saveButton_Click(object sender, RoutedEventArgs e)
 		{
 			string setupString = "";
-			string unusedString = "";
+			string pair = "";
 			// Pairs of a type that is currently switched off are written first, unchanged.
 			// Otherwise hiding a type and saving would erase its choices.
 			string[] split = Config.Instance.OutputSetup.Split(new Char [] {';'});
 
 			for (int s = 0; s < split.Length - 1; s += 2) {
-				unusedString = split[s];
-				unusedString += ";";
-				unusedString += split[s + 1];
-				unusedString += ";";
+				pair = split[s];
+				pair += ";";
+				pair += split[s + 1];
+				pair += ";";
 				if((((split[s]) == "AC") && !Config.Instance.ACSetup) || (((split[s]) == "NIST") && !Config.Instance.NISTSetup)) {
 					// Contains on the concatenated string prevents writing a "Type;Norm;" pair
 					// twice.
-					if(!setupString.Contains(unusedString)) {
-						setupString += unusedString;
+					if(!setupString.Contains(pair)) {
+						setupString += pair;
 					}
 				}
 			}
 			
 			// All selected items will be added to config string
 			foreach (TypeNorm typeNorm in selectedNormsListView.Items) {
-				unusedString = typeNorm.Type;
-				unusedString += ";";
-				unusedString += typeNorm.Norm;
-				unusedString += ";";
+				pair = typeNorm.Type;
+				pair += ";";
+				pair += typeNorm.Norm;
+				pair += ";";
 				// Visible selections are appended after the preserved ones. Those that are already
 				// present are skipped, again using the string Contains check.
-				if(!setupString.Contains(unusedString)) {
-					setupString += unusedString;
+				if(!setupString.Contains(pair)) {
+					setupString += pair;
 				}
 			}
 			Config.Instance.OutputSetup = setupString;
