@@ -39,7 +39,7 @@ namespace S40_Download2 {
 			if (row < 0 || row >= table.GetLength(0))
 				return error;
 			//calculation of the value per 100 ml
-			double vol = (((double)value) * 100.0) / perMl;
+			double vol = (value * 100.0) / perMl;
 			int i = 0;
 			while (i < table.GetLength(1) && vol > table[row, i])
 				i++;

@@ -21,7 +21,7 @@ namespace S40_Download2 {
 
 		private int getIsoClass(int value, double perMl) {
 			//calculation of the value per 1 ml
-			double vol = ((double)value) / perMl;
+			double vol = value / perMl;
 			//the first scale number whose maximum is not exceeded
 			for (int i = 0; i < m_table_1ml_ISO.Length; i++) {
 				if (vol <= m_table_1ml_ISO[i])

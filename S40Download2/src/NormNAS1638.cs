@@ -34,7 +34,7 @@ namespace S40_Download2 {
             int rowLower = -1;
             int rowUpper = -1;
             //calculation of the value per 100 ml
-            double vol = (((double)value) * 100.0) / perMl;
+            double vol = (value * 100.0) / perMl;
             //iterate through the rows of size limits
             for (int j = 0; j < m_table_100ml_NAS.GetLength(0); j++) {
                 //get the values from the limit row

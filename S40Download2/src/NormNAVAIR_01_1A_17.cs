@@ -23,7 +23,7 @@ namespace S40_Download2 {
 		// is no row of the table.
 		public string getNAVAIRClass(int lowerLimit, int upperLimit, int value, double perMl) {
 			//calculation of the value per 100 ml
-			double vol = (((double)value) * 100.0) / perMl;
+			double vol = (value * 100.0) / perMl;
 			for (int j = 0; j <= getRowCount(); j++) {
 				if (lowerLimit == m_table_100ml_NAVAIR[j, 0] && upperLimit == m_table_100ml_NAVAIR[j, 1]) {
 					//the first column whose maximum is not exceeded gives the class
