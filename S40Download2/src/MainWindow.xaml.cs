@@ -976,7 +976,6 @@ namespace S40_Download2
         {
             string logFilePath = "";
             DateTime Today = DateTime.UtcNow;
-            DateTime CreationDay = DateTime.UtcNow;
             // The log folder is the resource logPath under the roaming application data folder,
             // and it is created if it does not exist.
             logFilePath  = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), S40_Download2.Properties.Resources.logPath);
