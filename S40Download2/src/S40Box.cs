@@ -322,13 +322,13 @@ namespace S40_Download2
             bool end = false;
             String command = "";
             string response = "";
-            string responseTemplate = "DL P";
+            string dlCommand = "DL P";
 
             s = "Start downloading the configuration profile to file \"" + m_writeFilename + "\".";
             Log.Instance.LogEvent(Log.EventType.NOTICE, s, true);
 
-            createDlCommand(ref responseTemplate);
-            command = responseTemplate;
+            createDlCommand(ref dlCommand);
+            command = dlCommand;
 
             if (!m_serialPort.IsOpen)
             {
@@ -357,7 +357,7 @@ namespace S40_Download2
                 // Antwort ist <0063>
                 if (response == "?<0063>")
                 {
-                    command = responseTemplate;
+                    command = dlCommand;
                     continue;
                 }
 
@@ -421,7 +421,7 @@ namespace S40_Download2
             bool end = false;
             String command = "";
             string response = "";
-            string responseTemplate = "DL M";
+            string dlCommand = "DL M";
             int measNo = 0;
             int decreaseNo = 0;
             string calibration = "";
@@ -447,8 +447,8 @@ namespace S40_Download2
             s = "With argo " + argo.ToString();
             Log.Instance.LogEvent(Log.EventType.NOTICE, s, false);
 
-            createDlCommand(ref responseTemplate);
-            command = responseTemplate;
+            createDlCommand(ref dlCommand);
+            command = dlCommand;
 
             while (!end)
             {
@@ -473,7 +473,7 @@ namespace S40_Download2
                 // Antwort ist <0063>
                 if (response == "?<0063>")
                 {
-                    command = responseTemplate;
+                    command = dlCommand;
                     continue;
                 }
                 else if (response.StartsWith("!mea ", StringComparison.Ordinal))
