@@ -761,16 +761,16 @@ namespace Alsavik.Common
 
     /// <summary>
     /// noSpaces spaces go between the date and the time. The long time format is used when
-    /// includeMillis is set; it comes from the current culture.
+    /// includeSeconds is set; it comes from the current culture.
     /// </summary>
-    static public string GetDateStr(DateTime dt, int noSpaces, bool includeMillis)
+    static public string GetDateStr(DateTime dt, int noSpaces, bool includeSeconds)
     {
       string retstr=dt.ToShortDateString();
       for (int i=1;i<=noSpaces;i++)
       {
         retstr+=" ";
       }
-      if (includeMillis)
+      if (includeSeconds)
         retstr+=dt.ToLongTimeString();
       else
         retstr+=dt.ToShortTimeString();
