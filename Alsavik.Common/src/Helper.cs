@@ -488,13 +488,13 @@ namespace Alsavik.Common
 					if (string.IsNullOrEmpty(logfile)
 						|| Path.GetDirectoryName(logfile) == string.Empty)
 					{
-						string tmp = logfile;
-						if (string.IsNullOrEmpty(tmp))
-							tmp = Assembly.GetCallingAssembly().GetName().Name + ".log";
+						string fileName = logfile;
+						if (string.IsNullOrEmpty(fileName))
+							fileName = Assembly.GetCallingAssembly().GetName().Name + ".log";
 						logfile = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)
 							+ Path.DirectorySeparatorChar + "Alsavik"
 							+ Path.DirectorySeparatorChar + Assembly.GetCallingAssembly().GetName().Name
-							+ Path.DirectorySeparatorChar + tmp;
+							+ Path.DirectorySeparatorChar + fileName;
 					}
 
 					// clear logfile if it is too large (bigger than 1MB)
@@ -1035,12 +1035,12 @@ namespace Alsavik.Common
         // Relative paths are resolved against the current directory before the drive root is
         // compared. Any exception, or an unknown drive type, gives wrongpath.
         path = Path.GetFullPath(path);
-        string temp1 = path.Substring(0, 3).ToUpper(); 
+        string driveRoot = path.Substring(0, 3).ToUpper(); 
         
         DriveInfo[] drives = DriveInfo.GetDrives(); 
         foreach (System.IO.DriveInfo drive in drives)
         {
-          if ( drive.Name.ToUpper() == temp1 ) 
+          if ( drive.Name.ToUpper() == driveRoot ) 
           { 
             if ( drive.DriveType == DriveType.Fixed )
               return (short)PathType.localfixeddrive;
