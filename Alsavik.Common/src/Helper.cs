@@ -561,9 +561,6 @@ namespace Alsavik.Common
     {
 			try
 			{
-				//appname
-				string app = Assembly.GetEntryAssembly().GetName().Name;
-				
 				// version application
 				versionList.Add(Assembly.GetEntryAssembly().FullName);
 
@@ -812,8 +809,7 @@ namespace Alsavik.Common
 
     static public string MuBeFi(Label pLabel)
     {
-      string TextFromLabel=string.Empty;
-      TextFromLabel="'"+pLabel.Text;
+      string TextFromLabel="'"+pLabel.Text;
       if(TextFromLabel.EndsWith(":"))
         TextFromLabel=TextFromLabel.Substring(0,TextFromLabel.Length-1);
       TextFromLabel+="' "+global::Alsavik.Common.Resources.MuBeFi;
@@ -941,8 +937,6 @@ namespace Alsavik.Common
           // and the original path is returned.
           if ( error == 0 )
           {
-            DirectoryInfo dir = new DirectoryInfo( originalPath );
-     
             // Drops the root ("X:\") from the resolved local path so the remainder can be appended
             // to the share returned for the drive.
             string path = Path.GetFullPath( originalPath ).Substring( Path.GetPathRoot( originalPath ).Length );
