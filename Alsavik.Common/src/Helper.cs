@@ -203,9 +203,9 @@ namespace Alsavik.Common
       // Fractions of a second are truncated before splitting into hours, minutes and seconds.
       // Example: 3725.9 gives "01:02:05". Hours are not capped at 24.
       int seconds=((int)input);
-      int hours=((int)((float)(seconds/3600)));
-      int minutes=((int)((float)((seconds-(hours*3600))/60)));
-      int seconds_new=((int)((float)(seconds-(hours*3600)-(minutes*60))));
+      int hours=seconds/3600;
+      int minutes=(seconds-(hours*3600))/60;
+      int seconds_new=seconds-(hours*3600)-(minutes*60);
       time+= hours.ToString("00")+":"+minutes.ToString("00")+":"+seconds_new.ToString("00");
       return time;
     }
@@ -582,7 +582,7 @@ namespace Alsavik.Common
 						kvPair.Value + Path.DirectorySeparatorChar + assemblyShortName;
 					if (File.Exists(assemblyPath))
 					{
-						string assemblyVersion = FileVersionInfo.GetVersionInfo(assemblyPath).FileVersion.ToString();
+						string assemblyVersion = FileVersionInfo.GetVersionInfo(assemblyPath).FileVersion;
 						assemblyVersion = assemblyVersion.Replace(" ", "");
 						assemblyVersion = assemblyVersion.Replace(",", ".");
 						versionList.Add(assemblyShortName + ", Version=" + assemblyVersion);
@@ -671,7 +671,7 @@ namespace Alsavik.Common
 				// Only the first child scrollbar of that kind is checked.
 				if ( controlObj is HScrollBar )
 				{
-					if ( ( controlObj as HScrollBar ).Visible )
+					if ( controlObj.Visible )
 						return true;
 					else
 						return false;
@@ -686,7 +686,7 @@ namespace Alsavik.Common
 			{
 				if ( controlObj is VScrollBar )
 				{
-					if ( ( controlObj as VScrollBar ).Visible )
+					if ( controlObj.Visible )
 						return true;
 					else
 						return false;
@@ -818,7 +818,7 @@ namespace Alsavik.Common
 
     static public int GetNecHeight(int maxWidth, Font font, string input, Graphics g)
     {
-      SizeF size = new SizeF(maxWidth, (float)3000);
+      SizeF size = new SizeF(maxWidth, 3000);
       // Height is measured with the width fixed and up to 3000 pixels tall, then truncated and
       // raised by 1 so the text is not clipped.
       return ((int)g.MeasureString(input, font, size).Height) + 1;
