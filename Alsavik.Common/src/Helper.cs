@@ -740,8 +740,8 @@ namespace Alsavik.Common
     /// non-integrated TabPage selection that is interpreted as selected
     public static void SelectTab(TabControl tc, int index)
     {
-      // Every tab except the one at index is deselected, walking around from index+1. The selected
-      // tab itself is never changed, and an index past the end does nothing.
+      // Every tab except the one at index is deselected, walking around from index+1, which moves
+      // the selection on to the tab at index. An index past the end does nothing.
       if (index >= tc.TabCount) return;
 
       int i = index + 1;
