@@ -50,8 +50,7 @@ namespace Alsavik.Common
       {
         // Only a FormatException maps to -1; null input and overflow still throw. A valid "-1"
         // cannot be told apart from a failure.
-        int i = int.Parse(s);
-        return i;
+        return int.Parse(s);
       }
       catch (FormatException)
       {
@@ -157,8 +156,7 @@ namespace Alsavik.Common
       double fak = Math.Pow(10,digits);
       // Adds 0.5 and rounds down, so halves round up, also for negative values. Example: 2.345
       // with digits 2 gives floor(234.5+0.5)/100 = 2.35, and -2.347 gives -2.35.
-      double rd = Math.Floor((input*fak)+0.5)/fak;
-      return rd;
+      return Math.Floor((input*fak)+0.5)/fak;
     }
 
 
@@ -199,15 +197,13 @@ namespace Alsavik.Common
     //----------------------------------------------
     public static string SecondsToTime(double input)
     {
-      string time=string.Empty;
       // Fractions of a second are truncated before splitting into hours, minutes and seconds.
       // Example: 3725.9 gives "01:02:05". Hours are not capped at 24.
       int seconds=((int)input);
       int hours=seconds/3600;
       int minutes=(seconds-(hours*3600))/60;
       int seconds_new=seconds-(hours*3600)-(minutes*60);
-      time+= hours.ToString("00")+":"+minutes.ToString("00")+":"+seconds_new.ToString("00");
-      return time;
+      return hours.ToString("00")+":"+minutes.ToString("00")+":"+seconds_new.ToString("00");
     }
 
 
@@ -276,8 +272,7 @@ namespace Alsavik.Common
     public static string GetParentDirectory(string dirPath)
     {
       // Directory.GetParent returns null for a root path, so FullName throws there.
-      DirectoryInfo dirInfo = Directory.GetParent(dirPath);
-      return dirInfo.FullName;
+      return Directory.GetParent(dirPath).FullName;
     }
 
     // get the parent path of a directory
