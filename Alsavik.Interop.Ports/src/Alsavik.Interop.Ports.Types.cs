@@ -1,9 +1,8 @@
 /*
  * The interfaces, coclass interfaces, enums and structs of the ports type library that the
  * coclasses implement, take and return. Each interface holds the members its coclasses implement,
- * in the same form (property or get_/set_ method), with their DispIds and marshalling. The type
- * library's interface IIDs are not known here, so none of these is a ComImport interface, and the
- * enums carry no members because no file names their values.
+ * in the same form (property or get_/set_ method), with their DispIds and marshalling. None of
+ * these is a ComImport interface, and the enums declare no named values.
  */
 namespace Alsavik.Interop
 {

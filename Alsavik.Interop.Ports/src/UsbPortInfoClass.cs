@@ -95,9 +95,7 @@ namespace Alsavik.Interop
         //     (read only) User friendly device name.
         extern string IPortInfo.FriendlyName {
             // This is the interface copy of get_FriendlyName, available to code that works with
-            // any IPortInfo. The accessor attributes are listed in a different order from the
-            // other getters, which changes nothing: they still declare a native call returning a
-            // BSTR string.
+            // any IPortInfo.
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
