@@ -22,9 +22,8 @@ namespace Alsavik.Interop
     public delegate void _IPortChangeNotifierCustomEvents_OnDeviceRemovalEventHandler(DeviceInterfaceType connType, string upnpIdentifier);
 
     /// <summary>
-    /// Dispatch sink, declared as the counters' _ICounterEvents is; the DispIds follow the sink
-    /// helper's order. The IID is the one _IPortChangeNotifierEvents_EventProvider.Init asks the
-    /// container for.
+    /// Dispatch sink; the DispIds follow the sink helper's order. Its IID is the one
+    /// _IPortChangeNotifierEvents_EventProvider.Init asks the container for.
     /// </summary>
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -40,8 +39,7 @@ namespace Alsavik.Interop
     }
 
     /// <summary>
-    /// IUnknown sink, declared as the counters' _ICounterEventsCustom is, so calls bind by vtable
-    /// slot in the sink helper's order. The IID is the one
+    /// IUnknown sink, so calls bind by vtable slot in the sink helper's order. Its IID is the one
     /// _IPortChangeNotifierCustomEvents_EventProvider.Init asks the container for.
     /// </summary>
     [ComImport()]

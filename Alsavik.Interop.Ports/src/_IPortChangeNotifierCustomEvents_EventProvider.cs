@@ -32,28 +32,12 @@ namespace Alsavik.Interop
         private IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Identifier passed to FindConnectionPoint to pick the event interface this provider
             // subscribes to.
-            Guid tmpGuid = new Guid(new byte[] {
-                        214,
-                        147,
-                        143,
-                        33,
-                        1,
-                        155,
-                        38,
-                        66,
-                        181,
-                        240,
-                        156,
-                        201,
-                        102,
-                        70,
-                        189,
-                        138});
-            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            Guid iid = typeof(_IPortChangeNotifierCustomEvents).GUID;
+            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

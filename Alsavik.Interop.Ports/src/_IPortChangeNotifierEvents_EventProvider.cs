@@ -37,28 +37,12 @@ namespace Alsavik.Interop
         private IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Interface identifier of the outgoing event interface whose connection point is
             // requested from the container.
-            Guid tmpGuid = new Guid(new byte[] {
-                        88,
-                        5,
-                        254,
-                        21,
-                        127,
-                        111,
-                        42,
-                        67,
-                        166,
-                        29,
-                        43,
-                        161,
-                        28,
-                        20,
-                        240,
-                        25});
-            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            Guid iid = typeof(_IPortChangeNotifierEvents).GUID;
+            ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list is created with each lookup, because the remove methods null it
             // together with the connection point.
             m_aEventSinkHelpers = new ArrayList();
