@@ -387,9 +387,7 @@ namespace Alsavik.Interop
         extern void IRs232Port.SignalCancel(bool cancel);
 
         /// <summary>
-        /// Public members from here on carry DispIds 1 through 0x18 for dispatch callers; the
-        /// values in hex and decimal sit side by side, for example 0x10 is 16 and 20 is 0x14, so no
-        /// number is used twice.
+        /// Public members from here on carry DispIds 1 through 24 for dispatch callers.
         /// </summary>
         [DispId(12)]
         public virtual extern string ConnectionName
@@ -411,25 +409,25 @@ namespace Alsavik.Interop
         [DispId(15)]
         public virtual extern int SendTimeout { [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
 
-        [DispId(0x10)]
-        public virtual extern ReceiveEvent ReceiveEvent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)] [param: In] set; }
+        [DispId(16)]
+        public virtual extern ReceiveEvent ReceiveEvent { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(16)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(16)] [param: In] set; }
 
-        [DispId(0x11)]
-        public virtual extern byte PacketTerminator { [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x11)] [param: In] set; }
+        [DispId(17)]
+        public virtual extern byte PacketTerminator { [DispId(17), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(17)] [param: In] set; }
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(18)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_Setting([In] int index);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(18)]
         public virtual extern void set_Setting([In] int index, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
 
-        [DispId(0x13)]
+        [DispId(19)]
         public virtual extern Dictionary Settings
         {
-            [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(19), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
-            [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(19), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In, MarshalAs(UnmanagedType.Interface)]
             set;
         }
@@ -442,22 +440,22 @@ namespace Alsavik.Interop
             get;
         }
 
-        [DispId(0x15)]
-        public virtual extern int TimeoutCount { [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x15)] [param: In] set; }
+        [DispId(21)]
+        public virtual extern int TimeoutCount { [DispId(21), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(21)] [param: In] set; }
 
-        [DispId(0x16)]
-        public virtual extern int RetransmissionCount { [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x16)] [param: In] set; }
+        [DispId(22)]
+        public virtual extern int RetransmissionCount { [DispId(22), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(22)] [param: In] set; }
 
-        [DispId(0x17)]
-        public virtual extern bool BuiltInCrc { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x17)] get; }
+        [DispId(23)]
+        public virtual extern bool BuiltInCrc { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(23)] get; }
 
         /// <summary>
         /// Same LONG_PTR alias as the interface handle, so the 32-bit int limit applies here too.
         /// </summary>
-        [DispId(0x18), ComAliasName("AlsavikPortsBaseLib.LONG_PTR")]
+        [DispId(24), ComAliasName("AlsavikPortsBaseLib.LONG_PTR")]
         public virtual extern int Handle
         {
-            [DispId(0x18), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispId(24), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: ComAliasName("AlsavikPortsBaseLib.LONG_PTR")]
             get;
         }
