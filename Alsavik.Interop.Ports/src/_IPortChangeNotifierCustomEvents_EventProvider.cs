@@ -64,13 +64,12 @@ namespace Alsavik.Interop
                 // With no list yet, or after the last release, removing does nothing.
                 if ((null != m_aEventSinkHelpers)) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
+                    for (int index = 0; (index < count); index++) {
                         _IPortChangeNotifierCustomEvents_SinkHelper sinkHelper = ((_IPortChangeNotifierCustomEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Matching uses delegate equality, so a handler that was never added
                         // leaves every subscription untouched.
-                        if ((((null != sinkHelper.m_OnDeviceArrivalDelegate) 
-                                    && sinkHelper.m_OnDeviceArrivalDelegate.Equals(handler)) 
-                                    == true)) {
+                        if (((null != sinkHelper.m_OnDeviceArrivalDelegate)
+                                    && sinkHelper.m_OnDeviceArrivalDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Count holds the size before RemoveAt; for example, with three sinks
@@ -110,13 +109,12 @@ namespace Alsavik.Interop
             lock(this) {
                 if ((null != m_aEventSinkHelpers)) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
+                    for (int index = 0; (index < count); index++) {
                         _IPortChangeNotifierCustomEvents_SinkHelper sinkHelper = ((_IPortChangeNotifierCustomEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Only sinks whose removal field is set can match; arrival sinks are
                         // passed over.
-                        if ((((null != sinkHelper.m_OnDeviceRemovalDelegate) 
-                                    && sinkHelper.m_OnDeviceRemovalDelegate.Equals(handler)) 
-                                    == true)) {
+                        if (((null != sinkHelper.m_OnDeviceRemovalDelegate)
+                                    && sinkHelper.m_OnDeviceRemovalDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count == 1)) {

@@ -71,13 +71,12 @@ namespace Alsavik.Interop
                     // Count is read before removal, so a value of 1 means the matched sink was the
                     // last one of either event kind.
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
+                    for (int index = 0; (index < count); index++) {
                         _IPortChangeNotifierEvents_SinkHelper sinkHelper = ((_IPortChangeNotifierEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Each sink sets only one of its two delegate fields, so the null check
                         // skips removal-handler sinks; only the first matching sink is removed.
-                        if ((((null != sinkHelper.m_OnDeviceArrivalDelegate) 
-                                    && sinkHelper.m_OnDeviceArrivalDelegate.Equals(handler)) 
-                                    == true)) {
+                        if (((null != sinkHelper.m_OnDeviceArrivalDelegate)
+                                    && sinkHelper.m_OnDeviceArrivalDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             // The cookie saved at add time identifies this sink's subscription on
                             // the connection point.
@@ -118,11 +117,10 @@ namespace Alsavik.Interop
             lock(this) {
                 if ((null != m_aEventSinkHelpers)) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
+                    for (int index = 0; (index < count); index++) {
                         _IPortChangeNotifierEvents_SinkHelper sinkHelper = ((_IPortChangeNotifierEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((((null != sinkHelper.m_OnDeviceRemovalDelegate) 
-                                    && sinkHelper.m_OnDeviceRemovalDelegate.Equals(handler)) 
-                                    == true)) {
+                        if (((null != sinkHelper.m_OnDeviceRemovalDelegate)
+                                    && sinkHelper.m_OnDeviceRemovalDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count == 1)) {
