@@ -106,7 +106,7 @@ namespace Alsavik.Interop
     /// </summary>
     [ComImport()]
     [Guid("AA3A859A-B2A2-4225-AE26-8A1A4512745D")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class DataPacketClass : IDataPacket, DataPacket, IStream
     {
@@ -279,7 +279,7 @@ namespace Alsavik.Interop
     /// </summary>
     [ComImport()]
     [Guid("08699FEA-BAE7-4096-9370-B0D5B8F62D7E")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FCanCreate)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class Ftd2xxEnumeratorClass : IFtd2xxEnumerator, Ftd2xxEnumerator, IPortEnumerator
     {
