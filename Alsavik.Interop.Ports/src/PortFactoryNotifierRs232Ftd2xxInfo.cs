@@ -8,7 +8,7 @@ namespace Alsavik.Interop
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Provides information about an FTD2XXX port.
+    /// Provides information about an FTD2XX port.
     /// </summary>
     [GuidAttribute("DB43CA3E-05F3-4582-9B5F-270E07C342ED")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
@@ -200,7 +200,7 @@ namespace Alsavik.Interop
     }
 
     /// <summary>
-    /// Enumerates the available ports.
+    /// Creates ports.
     /// </summary>
     [GuidAttribute("DF42990A-57E0-4382-BF5E-90F61CDCD3EE")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
