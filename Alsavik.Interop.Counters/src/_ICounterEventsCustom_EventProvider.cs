@@ -17,7 +17,7 @@ namespace Alsavik.Interop {
     
     
     /// <summary>
-    ///Provider class used to access public sink Events on the Alsavik.Interop.CounterEventsCustom class. 
+    ///Provider class used to access public sink Events on the Alsavik.Interop._ICounterEventsCustom interface. 
     ///</summary>
     internal sealed partial class _ICounterEventsCustom_EventProvider : _ICounterEventsCustom_Event, IDisposable {
         
@@ -29,7 +29,7 @@ namespace Alsavik.Interop {
         private WeakReference m_wkConnectionPointContainer;
         
         /// <summary>
-        /// Sink helpers currently advised, one per attached handler across all eight events, each
+        /// Sink helpers currently advised, one per attached handler across all nine events, each
         /// carrying the cookie returned by Advise. It is null before the first add and again after
         /// the last handler is removed, and it is never null while m_ConnectionPoint is set.
         /// </summary>
@@ -591,7 +591,7 @@ namespace Alsavik.Interop {
         }
         
         /// <summary>
-        ///Constructor for Alsavik.Interop.CounterEventsCustom Provider class.
+        ///Constructor for the Alsavik.Interop._ICounterEventsCustom provider class.
         ///</summary>
         public _ICounterEventsCustom_EventProvider(object container) {
             // Only stores the container; no COM call happens until the first handler is added. The
@@ -601,7 +601,7 @@ namespace Alsavik.Interop {
         }
         
         /// <summary>
-        ///Dispose for Alsavik.Interop.CounterEventsCustom Provider class.
+        ///Dispose for the Alsavik.Interop._ICounterEventsCustom provider class.
         ///</summary>
         public void Dispose() {
             // Invokes Finalize through reflection on this instance. As a virtual call, it runs

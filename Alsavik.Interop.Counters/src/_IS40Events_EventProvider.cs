@@ -15,7 +15,7 @@ namespace Alsavik.Interop {
     
     
     /// <summary>
-    ///Provider class used to access public sink Events on the Alsavik.Interop.S40 class. 
+    ///Provider class used to access public sink Events on the Alsavik.Interop._IS40Events interface. 
     ///</summary>
     internal sealed partial class _IS40Events_EventProvider : _IS40Events_Event, IDisposable {
         
@@ -178,7 +178,7 @@ namespace Alsavik.Interop {
         }
         
         /// <summary>
-        ///Constructor for Alsavik.Interop.S40 Provider class.
+        ///Constructor for the Alsavik.Interop._IS40Events provider class.
         ///</summary>
         public _IS40Events_EventProvider(object container) {
             // No COM call happens here. A container that does not implement
@@ -187,7 +187,7 @@ namespace Alsavik.Interop {
         }
         
         /// <summary>
-        ///Dispose for Alsavik.Interop.S40 Provider class.
+        ///Dispose for the Alsavik.Interop._IS40Events provider class.
         ///</summary>
         public void Dispose() {
             // Runs this instance's Finalize through reflection; SuppressFinalize then keeps the

@@ -1,6 +1,6 @@
 /*
  * Routes events from a COM source object to .NET delegates through its connection point, for
- * fifteen events. The constructor keeps only a weak reference to the source. The first add_ call
+ * sixteen events. The constructor keeps only a weak reference to the source. The first add_ call
  * runs Init, which looks up the connection point and creates the sink list. Each add_ advises a
  * new sink helper, stores its cookie and one delegate in it, and appends it to the list. Each
  * remove_ finds the first helper whose field for that event equals the given delegate and
@@ -452,7 +452,7 @@ namespace Alsavik.Interop
 
 						// The search is linear over every helper of every event type. The list
 						// length equals the add_ calls that succeeded minus the remove_ calls that
-						// found a match, counted across all fifteen events.
+						// found a match, counted across all sixteen events.
 						if ((EvSinkHelper.m_OnHardwareErrorDelegate != null) && (EvSinkHelper.m_OnHardwareErrorDelegate.Equals(oldSink)))
 						{
 							// We have found the event sink that needs to be unadvised
@@ -1597,7 +1597,7 @@ namespace Alsavik.Interop
 				// Call the Advise method on the connection point
 				// to ask it to register this event sink.
 				int Cookie=0;
-				// This is the last of the fifteen add_ methods. Each of them stores newSink into a
+				// This is the last of the sixteen add_ methods. Each of them stores newSink into a
 				// different field of the same helper type.
 				m_ConnectionPoint.Advise(EvSinkHelper,out Cookie);
 
@@ -1659,7 +1659,7 @@ namespace Alsavik.Interop
 								Marshal.ReleaseComObject(m_ConnectionPoint);
 								// The same release as in every remove_ method. Which event removed
 								// the last sink makes no difference, because one connection point
-								// serves all fifteen events.
+								// serves all sixteen events.
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
