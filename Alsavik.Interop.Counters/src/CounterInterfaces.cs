@@ -6,8 +6,8 @@ namespace Alsavik.Interop
 	// The counter interfaces of the counters type library, each with the members its coclasses
 	// (P40CounterClass, S70CounterClass, S40CounterClass) implement and in the same form: property
 	// where a coclass implements a property, get_/set_ method where it implements methods, and the
-	// coclass interfaces P40Counter, S70Counter and S40Counter. No file gives their IIDs, so they
-	// are declared without ComImport and Guid.
+	// coclass interfaces P40Counter, S70Counter and S40Counter, all declared without ComImport and
+	// Guid.
 	public interface ICounter
 	{
 		[return: MarshalAs(UnmanagedType.IDispatch)]

@@ -5,8 +5,8 @@ namespace Alsavik.Interop
 {
 	// The interfaces of the counters type library's data objects, each with the members its
 	// coclass implements, in the same form and with the same DispIds and marshalling, and the
-	// coclass interfaces, each deriving from its coclass's default interface. No file gives their
-	// IIDs, so they are declared without ComImport and Guid.
+	// coclass interfaces, each deriving from its coclass's default interface, all declared without
+	// ComImport and Guid.
 	public interface IADCChannels
 	{
 		void GetCumulativeLocal([In] uint Size, out int pArray);
@@ -477,8 +477,8 @@ namespace Alsavik.Interop
 	}
 
 	/// <summary>
-	/// Returned by S70CounterClass.GetMeasurement; no coclass here implements it, so its members
-	/// are not known.
+	/// Returned by S70CounterClass.GetMeasurement; no coclass here implements it, so it declares no
+	/// members.
 	/// </summary>
 	public interface IMeasRun2
 	{

@@ -1,8 +1,8 @@
 namespace Alsavik.Interop
 {
 	// The enums of the counters type library that the coclasses and sinks here take and return.
-	// No file names or describes any of their members, so each is declared without members: a
-	// value crosses as the integer the COM object sends or receives, cast to the enum.
+	// Each is declared without members: a value crosses as the integer the COM object sends or
+	// receives, cast to the enum.
 	public enum AsyncErrorType { }
 	public enum CalibrationType { }
 	public enum CleanlinessStandard { }

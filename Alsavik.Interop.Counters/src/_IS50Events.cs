@@ -8,7 +8,7 @@ namespace Alsavik.Interop
 	/// Dispatch sink interface of the S50 counter's events, as _IS50Events_SinkHelper implements it.
 	/// The IID is the one _IS50Events_EventProvider.Init asks the connection point container for.
 	/// The DispIds follow the order of the sink helper, as _ICounterEvents numbers the same first
-	/// nine events 1 to 9; no file gives them.
+	/// nine events 1 to 9.
 	/// </summary>
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
