@@ -111,17 +111,17 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        // The count is read once before the loop. iEventIndex keeps that count,
-                        // and dwEventCookie walks the positions from 0 to count minus 1.
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        // The count is read once before the loop, and index walks the positions
+                        // from 0 to count minus 1.
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Helpers registered for other events carry no state-changed delegate
                             // and are skipped. Delegate Equals compares target and method, so a
                             // newly built delegate for the same method and object still matches
@@ -132,13 +132,13 @@ namespace Alsavik.Interop {
                                 // down while the loop bound stays at the old count, so every match
                                 // must end with break. The helper leaves the list before Unadvise,
                                 // so if Unadvise throws, it is already gone.
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
                                 // This test uses the count from before RemoveAt. Example: with 3
                                 // helpers, removing one leaves 2, so the connection stays open;
                                 // with a count of 1, the list is now empty and the teardown below
                                 // runs.
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -184,24 +184,24 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnRunFinishedDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnRunFinishedDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
                                 // Example: one OnRunFinished handler and one OnStateChanged
                                 // handler give a count of 2. Removing the run-finished one keeps
                                 // the connection for the state-changed handler; removing that one
                                 // afterwards sees a count of 1 and tears everything down.
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -242,20 +242,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnProgressChangedDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnProgressChangedDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -295,20 +295,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnHardwareErrorDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnHardwareErrorDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -348,20 +348,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnConnectedDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnConnectedDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -401,20 +401,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnDisconnectedDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnDisconnectedDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -454,20 +454,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnCalibrationFinishedDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnCalibrationFinishedDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -508,20 +508,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnAsyncErrorDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnAsyncErrorDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -561,20 +561,20 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _ICounterEventsCustom_SinkHelper oICounterEventsCustomSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oICounterEventsCustomSinkHelper = ((_ICounterEventsCustom_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oICounterEventsCustomSinkHelper.m_OnCancelledDelegate != null) 
                                         && (oICounterEventsCustomSinkHelper.m_OnCancelledDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oICounterEventsCustomSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }

@@ -88,25 +88,25 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _IS40Events_SinkHelper oIS40EventsSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oIS40EventsSinkHelper = ((_IS40Events_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oIS40EventsSinkHelper = ((_IS40Events_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Helpers added for download progress carry no progress delegate and
                             // are skipped here. Delegate Equals matches on target and method.
                             if (((oIS40EventsSinkHelper.m_OnProgressChangedDelegate != null) 
                                         && (oIS40EventsSinkHelper.m_OnProgressChangedDelegate.Equals(value) == true))) {
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oIS40EventsSinkHelper.m_dwCookie);
                                 // The count was read before RemoveAt. Example: with one progress
                                 // handler and one download handler attached, the count is 2, so
                                 // removing either one keeps the connection open for the other.
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
@@ -144,22 +144,22 @@ namespace Alsavik.Interop {
             remove {
                 lock(this) {
                     if ((m_aEventSinkHelpers != null)) {
-                        int iEventIndex;
-                        int dwEventCookie;
+                        int count;
+                        int index;
                         _IS40Events_SinkHelper oIS40EventsSinkHelper;
-                        iEventIndex = m_aEventSinkHelpers.Count;
-                        dwEventCookie = 0;
+                        count = m_aEventSinkHelpers.Count;
+                        index = 0;
                         for (
-                         ; (dwEventCookie < iEventIndex); 
-                         dwEventCookie = (dwEventCookie + 1)) {
-                            oIS40EventsSinkHelper = ((_IS40Events_SinkHelper)(m_aEventSinkHelpers[dwEventCookie]));
+                         ; (index < count); 
+                         index = (index + 1)) {
+                            oIS40EventsSinkHelper = ((_IS40Events_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((oIS40EventsSinkHelper.m_OnDownloadMeasurementProgressDelegate != null) 
                                         && (oIS40EventsSinkHelper.m_OnDownloadMeasurementProgressDelegate.Equals(value) == true))) {
                                 // The first match is removed and the loop always breaks right
                                 // after, since the old count no longer fits the shortened list.
-                                m_aEventSinkHelpers.RemoveAt(dwEventCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(oIS40EventsSinkHelper.m_dwCookie);
-                                if ((iEventIndex > 1)) {
+                                if ((count > 1)) {
                                     // There are still more event handlers in m_aEventSinkHelpers.
                                     break;
                                 }
