@@ -67,7 +67,7 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     // A null connection point means either no subscription has ever been made or
                     // the last one was removed. Both cases need Init to fetch a fresh connection
                     // point and a fresh list.
@@ -77,19 +77,19 @@ namespace Alsavik.Interop
                     }
                     // A new helper is created for every subscription. Only the one delegate field
                     // that matches this event is set on it below.
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
                     // Advise registers the helper with the COM source and returns the cookie that
                     // identifies this registration. If Advise throws, the finally block still
                     // releases the lock and the helper never enters the list. Init may already
                     // have run by then, which leaves a held connection point with an empty list.
-                    this.m_ConnectionPoint.Advise(element, out num2);
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
                     // The cookie is kept on the helper because Unadvise in the remove accessor
                     // needs exactly this value to undo this one registration.
-                    element.m_dwCookie = num2;
-                    element.m_OnAsyncErrorDelegate = value;
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnAsyncErrorDelegate = value;
                     // The helper is appended only after Advise succeeds, so every entry in the
                     // list carries a valid cookie.
-                    this.m_aEventSinkHelpers.Add(element);
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -112,15 +112,15 @@ namespace Alsavik.Interop
                         // about to be removed. The later test count <= 1 then means that this
                         // helper was the only one left.
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
+                        int index = 0;
                         // With an empty but non-null list (possible when Init ran and the first
                         // Advise threw), count is 0. The loop is skipped, so the connection point
                         // stays held.
-                        if (num2 < count)
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Helpers created for other events have nothing stored in this
                                 // event's field, so the null check skips them. Delegate Equals
                                 // compares targets and methods, so a new delegate built from the
@@ -131,7 +131,7 @@ namespace Alsavik.Interop
                                     // Removing from the list first, then unadvising by the
                                     // helper's cookie, keeps the list and the source's
                                     // registrations matched one for one.
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     // Example: the list holds helpers for OnAsyncError and
                                     // OnStateChanged, and the OnAsyncError handler is removed.
@@ -153,9 +153,9 @@ namespace Alsavik.Interop
                                 }
                                 // The index only advances when no match was found. A handler that
                                 // was never added runs the loop to count and changes nothing.
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -180,18 +180,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
                     // Each call to Advise yields a distinct cookie for this helper, even if the
                     // same calibration handler was added before.
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnCalibrationFinishedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnCalibrationFinishedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -206,18 +206,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Only the OnCalibrationFinished field is compared. A helper that
                                 // was registered for OnAsyncError with the very same delegate
                                 // instance is not touched by this remove.
                                 if ((helper.m_OnCalibrationFinishedDelegate != null) && helper.m_OnCalibrationFinishedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -230,9 +230,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -255,7 +255,7 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // Example: the source was just created and OnCancelled is the first event
@@ -263,11 +263,11 @@ namespace Alsavik.Interop
                         // empty list, and the Add below makes the count 1.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnCancelledDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnCancelledDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -282,18 +282,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // If the same OnCancelled handler was added three times, three
                                 // helpers hold it. Each remove drops the earliest one in the list,
                                 // so three removes are needed to unregister it fully.
                                 if ((helper.m_OnCancelledDelegate != null) && helper.m_OnCancelledDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -306,9 +306,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -331,18 +331,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
                     // The returned cookie is written to the helper only after Advise has returned.
                     // If Advise throws, no half-filled helper reaches the list.
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnConnectedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnConnectedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -360,18 +360,18 @@ namespace Alsavik.Interop
                         // list with five helpers gives count 5 here even if just one is for this
                         // event.
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // A handler that was added to a different event cannot be removed
                                 // through OnConnected, because only the m_OnConnectedDelegate
                                 // field is checked.
                                 if ((helper.m_OnConnectedDelegate != null) && helper.m_OnConnectedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -384,9 +384,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -408,18 +408,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // Init runs inside the lock, so two threads adding their first handlers at
                         // once perform only one FindConnectionPoint.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnDisconnectedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnDisconnectedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -434,19 +434,19 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Example: the list holds [OnStateChanged h1, OnDisconnected h2,
                                 // OnDisconnected h2]. Removing h2 here checks index 0 (no
                                 // OnDisconnected handler, skip), matches index 1, removes it and
                                 // unadvises it. The entry that was at index 2 stays registered.
                                 if ((helper.m_OnDisconnectedDelegate != null) && helper.m_OnDisconnectedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -459,9 +459,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -483,18 +483,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
                     // A helper is never shared between events here. Subscribing one object to
                     // OnExternalStart and OnTriggerFound yields two helpers and two Advise calls.
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnExternalStartDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnExternalStartDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -509,18 +509,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // The comparison uses Equals on the stored delegate, not reference
                                 // identity. Passing a freshly constructed delegate for the same
                                 // method and target removes the earlier subscription.
                                 if ((helper.m_OnExternalStartDelegate != null) && helper.m_OnExternalStartDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -533,9 +533,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -557,18 +557,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // Init replaces both fields whenever the connection point is null, so a
                         // list left over from an earlier release is never reused.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnFlowRateCalcTriggerChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnFlowRateCalcTriggerChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -583,17 +583,17 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Only helpers whose OnFlowRateCalcTriggerChanged field was set by
                                 // this event's add accessor can match here.
                                 if ((helper.m_OnFlowRateCalcTriggerChangedDelegate != null) && helper.m_OnFlowRateCalcTriggerChangedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -607,9 +607,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -631,18 +631,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     // The delegate is attached after the cookie, but both happen under the lock.
                     // The list never exposes a helper without its handler.
-                    element.m_OnFlowRateChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    helper.m_OnFlowRateChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -660,15 +660,15 @@ namespace Alsavik.Interop
                         // events' remove accessors may have taken entries out. Each remove
                         // therefore searches by handler rather than remembering a position.
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 if ((helper.m_OnFlowRateChangedDelegate != null) && helper.m_OnFlowRateChangedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -681,9 +681,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -705,7 +705,7 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // If the weak reference's target has already been collected, the cast in
@@ -713,11 +713,11 @@ namespace Alsavik.Interop
                         // of any event is added.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnHardwareErrorDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnHardwareErrorDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -732,18 +732,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // A null handler passed to remove never matches, because
                                 // Equals(null) is false. A null handler that was passed to add
                                 // therefore leaves its helper registered.
                                 if ((helper.m_OnHardwareErrorDelegate != null) && helper.m_OnHardwareErrorDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -756,9 +756,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -780,7 +780,7 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
@@ -788,11 +788,11 @@ namespace Alsavik.Interop
                     // Example: with three subscriptions already active, adding a humidity
                     // calibration handler skips Init because m_ConnectionPoint is set, advises a
                     // fourth helper, and the list count becomes 4.
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnHumidityCalibrationFinishedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnHumidityCalibrationFinishedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -807,18 +807,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Helpers for the general OnCalibrationFinished event are not
                                 // matched here, even with the same delegate, because a different
                                 // field is compared.
                                 if ((helper.m_OnHumidityCalibrationFinishedDelegate != null) && helper.m_OnHumidityCalibrationFinishedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -832,9 +832,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -856,18 +856,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     // The handler is stored in the helper's OnOperationAborted field. Its remove
                     // accessor looks only at that field.
-                    element.m_OnOperationAbortedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    helper.m_OnOperationAbortedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -884,15 +884,15 @@ namespace Alsavik.Interop
                         // Reading Count and looping happen under the same lock as every add, so
                         // the bound count cannot go stale from another thread during the search.
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 if ((helper.m_OnOperationAbortedDelegate != null) && helper.m_OnOperationAbortedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -905,9 +905,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -929,7 +929,7 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // Example: all earlier handlers were removed, so the connection point was
@@ -937,11 +937,11 @@ namespace Alsavik.Interop
                         // again before advising.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnProgressChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnProgressChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -956,17 +956,17 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // The first helper in list order wins. Handlers added earlier are
                                 // removed before equal handlers added later.
                                 if ((helper.m_OnProgressChangedDelegate != null) && helper.m_OnProgressChangedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -979,9 +979,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -1003,18 +1003,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
                     // The cookie is stored as the int that Advise produced, and Unadvise later
                     // receives it unchanged.
-                    element.m_dwCookie = num2;
-                    element.m_OnRunFinishedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnRunFinishedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -1029,18 +1029,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Removing a run-finished handler that was never added loops
                                 // through all count entries, finds no match, and leaves the list
                                 // and the connection point unchanged.
                                 if ((helper.m_OnRunFinishedDelegate != null) && helper.m_OnRunFinishedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -1053,9 +1053,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -1077,18 +1077,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // Both fields are set inside Init, so after this call m_aEventSinkHelpers
                         // is non-null and the Add below cannot fail on a null list.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnSampleFinishedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnSampleFinishedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -1103,18 +1103,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Example: the list holds [OnSampleFinished a, OnSampleFinished
                                 // b], and b is removed. Index 0 does not match (a is not equal to
                                 // b), index 1 does, so count 2 keeps the connection point.
                                 if ((helper.m_OnSampleFinishedDelegate != null) && helper.m_OnSampleFinishedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -1127,9 +1127,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -1151,18 +1151,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         // Whichever event is subscribed first triggers the lookup, so the
                         // connection point serves all sixteen events.
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
-                    element.m_OnStateChangedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_OnStateChangedDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -1177,17 +1177,17 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // The null check comes first so that helpers made for other events
                                 // are skipped without calling Equals.
                                 if ((helper.m_OnStateChangedDelegate != null) && helper.m_OnStateChangedDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -1199,9 +1199,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
@@ -1222,18 +1222,18 @@ namespace Alsavik.Interop
                 Monitor.Enter(this);
                 try
                 {
-                    int num2;
+                    int cookie;
                     if (this.m_ConnectionPoint == null)
                     {
                         this.Init();
                     }
-                    _IS50Events_SinkHelper element = new _IS50Events_SinkHelper();
-                    this.m_ConnectionPoint.Advise(element, out num2);
-                    element.m_dwCookie = num2;
+                    _IS50Events_SinkHelper helper = new _IS50Events_SinkHelper();
+                    this.m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     // The handler is assigned after a successful Advise. A failure leaves nothing
                     // in the list for this subscription.
-                    element.m_OnTriggerFoundDelegate = value;
-                    this.m_aEventSinkHelpers.Add(element);
+                    helper.m_OnTriggerFoundDelegate = value;
+                    this.m_aEventSinkHelpers.Add(helper);
                 }
                 finally
                 {
@@ -1248,18 +1248,18 @@ namespace Alsavik.Interop
                     if (this.m_aEventSinkHelpers != null)
                     {
                         int count = this.m_aEventSinkHelpers.Count;
-                        int num2 = 0;
-                        if (num2 < count)
+                        int index = 0;
+                        if (index < count)
                         {
                             do
                             {
-                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[num2];
+                                _IS50Events_SinkHelper helper = (_IS50Events_SinkHelper) this.m_aEventSinkHelpers[index];
                                 // Example: two OnTriggerFound helpers hold the same handler t. The
                                 // first remove matches index 0 and removes it, and the second
                                 // remove then matches the remaining one at index 0.
                                 if ((helper.m_OnTriggerFoundDelegate != null) && helper.m_OnTriggerFoundDelegate.Equals(value))
                                 {
-                                    this.m_aEventSinkHelpers.RemoveAt(num2);
+                                    this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                     if (count <= 1)
                                     {
@@ -1272,9 +1272,9 @@ namespace Alsavik.Interop
                                     }
                                     break;
                                 }
-                                num2++;
+                                index++;
                             }
-                            while (num2 < count);
+                            while (index < count);
                         }
                     }
                 }
