@@ -56,38 +56,38 @@ namespace Alsavik.Interop {
     internal _ICounterEvents_SinkHelper() {
     }
     ///<summary>Called when event OnStateChanged fires.</summary>
-    public void OnStateChanged(System.Object a, System.Object b) {
+    public void OnStateChanged(System.Object currentState, System.Object oldState) {
       // Each handler method does nothing when its delegate field is null, so an event the source
       // raises with no handler attached is dropped without error. The field is public and read
       // twice, so it is read once for the check and again for the call.
       if (this.m_OnStateChangedDelegate != null) {
-        this.m_OnStateChangedDelegate(a, b);
+        this.m_OnStateChangedDelegate(currentState, oldState);
       }
     }
     ///<summary>Called when event OnRunFinished fires.</summary>
-    public void OnRunFinished(Alsavik.Interop.IMeasRun a, ref System.Object b) {
+    public void OnRunFinished(Alsavik.Interop.IMeasRun lastRun, ref System.Object info) {
       if (this.m_OnRunFinishedDelegate != null) {
-        // b is passed by reference through to the handler, so any value the handler assigns to it
-        // is written back into the caller's argument on return. Replacing ref with a copy would
+        // info is passed by reference through to the handler, so any value the handler assigns to
+        // it is written back into the caller's argument on return. Replacing ref with a copy would
         // silently discard what the handler sets.
-        this.m_OnRunFinishedDelegate(a, ref b);
+        this.m_OnRunFinishedDelegate(lastRun, ref info);
       }
     }
     ///<summary>Called when event OnProgressChanged fires.</summary>
-    public void OnProgressChanged(System.Int32 a, System.Int32 b) {
+    public void OnProgressChanged(System.Int32 time, System.Int32 totalTime) {
       if (this.m_OnProgressChangedDelegate != null) {
         // Both integers are passed on unchanged. This class does not check their range or relation
         // to each other, so the handler must accept whatever values the source supplies.
-        this.m_OnProgressChangedDelegate(a, b);
+        this.m_OnProgressChangedDelegate(time, totalTime);
       }
     }
     ///<summary>Called when event OnHardwareError fires.</summary>
-    public void OnHardwareError(ref System.Object a) {
+    public void OnHardwareError(ref System.Object errorState) {
       if (this.m_OnHardwareErrorDelegate != null) {
         // The single argument goes through by reference, so a value the handler assigns replaces
-        // the one the source passed in. When no handler is attached, a is left exactly as it
-        // arrived.
-        this.m_OnHardwareErrorDelegate(ref a);
+        // the one the source passed in. When no handler is attached, errorState is left exactly as
+        // it arrived.
+        this.m_OnHardwareErrorDelegate(ref errorState);
       }
     }
     ///<summary>Called when event OnConnected fires.</summary>
@@ -98,11 +98,11 @@ namespace Alsavik.Interop {
       }
     }
     ///<summary>Called when event OnDisconnected fires.</summary>
-    public void OnDisconnected(ref System.Object a) {
+    public void OnDisconnected(ref System.Object reason) {
       if (this.m_OnDisconnectedDelegate != null) {
-        // As with the hardware error, a travels by reference and the handler may overwrite it
+        // As with the hardware error, reason travels by reference and the handler may overwrite it
         // before control returns to the source.
-        this.m_OnDisconnectedDelegate(ref a);
+        this.m_OnDisconnectedDelegate(ref reason);
       }
     }
     ///<summary>Called when event OnCalibrationFinished fires.</summary>
@@ -114,11 +114,11 @@ namespace Alsavik.Interop {
       }
     }
     ///<summary>Called when event OnAsyncError fires.</summary>
-    public void OnAsyncError(Alsavik.Interop.AsyncErrorType a, ref System.Object b) {
+    public void OnAsyncError(Alsavik.Interop.AsyncErrorType type, ref System.Object error) {
       if (this.m_OnAsyncErrorDelegate != null) {
-        // Only b is by reference. The error type a arrives by value, so the handler can change b
-        // but not a.
-        this.m_OnAsyncErrorDelegate(a, ref b);
+        // Only error is by reference. The error type arrives by value, so the handler can change
+        // error but not type.
+        this.m_OnAsyncErrorDelegate(type, ref error);
       }
     }
     ///<summary>Called when event OnCancelled fires.</summary>
@@ -183,31 +183,31 @@ namespace Alsavik.Interop {
     internal _ICounterEventsCustom_SinkHelper() {
     }
     ///<summary>Called when event OnStateChanged fires.</summary>
-    public void OnStateChanged(System.Object a, System.Object b) {
+    public void OnStateChanged(System.Object currentState, System.Object oldState) {
       if (this.m_OnStateChangedDelegate != null) {
-        this.m_OnStateChangedDelegate(a, b);
+        this.m_OnStateChangedDelegate(currentState, oldState);
       }
     }
     ///<summary>Called when event OnRunFinished fires.</summary>
-    public void OnRunFinished(Alsavik.Interop.IMeasRun a, ref System.Object b) {
+    public void OnRunFinished(Alsavik.Interop.IMeasRun lastRun, ref System.Object info) {
       if (this.m_OnRunFinishedDelegate != null) {
-        // b is passed by reference exactly as in the standard sink, so a handler's assignment to
+        // info is passed by reference exactly as in the standard sink, so a handler's assignment to
         // it reaches the caller.
-        this.m_OnRunFinishedDelegate(a, ref b);
+        this.m_OnRunFinishedDelegate(lastRun, ref info);
       }
     }
     ///<summary>Called when event OnProgressChanged fires.</summary>
-    public void OnProgressChanged(System.Int32 a, System.Int32 b) {
+    public void OnProgressChanged(System.Int32 time, System.Int32 totalTime) {
       if (this.m_OnProgressChangedDelegate != null) {
-        this.m_OnProgressChangedDelegate(a, b);
+        this.m_OnProgressChangedDelegate(time, totalTime);
       }
     }
     ///<summary>Called when event OnHardwareError fires.</summary>
-    public void OnHardwareError(ref System.Object a) {
+    public void OnHardwareError(ref System.Object errorState) {
       if (this.m_OnHardwareErrorDelegate != null) {
-        // a is passed by reference, so a value the handler assigns replaces the one the source
-        // passed in.
-        this.m_OnHardwareErrorDelegate(ref a);
+        // errorState is passed by reference, so a value the handler assigns replaces the one the
+        // source passed in.
+        this.m_OnHardwareErrorDelegate(ref errorState);
       }
     }
     ///<summary>Called when event OnConnected fires.</summary>
@@ -217,10 +217,10 @@ namespace Alsavik.Interop {
       }
     }
     ///<summary>Called when event OnDisconnected fires.</summary>
-    public void OnDisconnected(ref System.Object a) {
+    public void OnDisconnected(ref System.Object reason) {
       if (this.m_OnDisconnectedDelegate != null) {
-        // a travels by reference and the handler may overwrite it.
-        this.m_OnDisconnectedDelegate(ref a);
+        // reason travels by reference and the handler may overwrite it.
+        this.m_OnDisconnectedDelegate(ref reason);
       }
     }
     ///<summary>Called when event OnCalibrationFinished fires.</summary>
@@ -230,11 +230,11 @@ namespace Alsavik.Interop {
       }
     }
     ///<summary>Called when event OnAsyncError fires.</summary>
-    public void OnAsyncError(Alsavik.Interop.AsyncErrorType a, ref System.Object b) {
+    public void OnAsyncError(Alsavik.Interop.AsyncErrorType type, ref System.Object error) {
       if (this.m_OnAsyncErrorDelegate != null) {
-        // The error type a is by value and only b is by reference, the same as in the standard
+        // The error type is by value and only error is by reference, the same as in the standard
         // sink.
-        this.m_OnAsyncErrorDelegate(a, ref b);
+        this.m_OnAsyncErrorDelegate(type, ref error);
       }
     }
     ///<summary>Called when event OnCancelled fires.</summary>

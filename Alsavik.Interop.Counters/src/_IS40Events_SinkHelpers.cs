@@ -20,25 +20,25 @@ namespace Alsavik.Interop
         /// <summary>
         /// With no handler attached the notification is dropped without error.
         /// </summary>
-        public void OnProgressChanged(int a, double b)
+        public void OnProgressChanged(int operation, double progress)
         {
             // Copying the field into a local first means a concurrent unadvise that nulls the
             // field between the check and the call cannot cause a NullReferenceException.
             _IS40EventsCustom_OnProgressChangedEventHandler onProgressChangedDelegate = this.m_OnProgressChangedDelegate;
             if (onProgressChangedDelegate != null)
             {
-                onProgressChangedDelegate(a, b);
+                onProgressChangedDelegate(operation, progress);
             }
         }
 
-        public void OnDownloadMeasurementProgress(ref object a, int b, int c)
+        public void OnDownloadMeasurementProgress(ref object profileID, int sampleIndex, int runIndex)
         {
             _IS40EventsCustom_OnDownloadMeasurementProgressEventHandler downloadMeasurementProgressDelegate = this.m_OnDownloadMeasurementProgressDelegate;
             if (downloadMeasurementProgressDelegate != null)
             {
-                // The handler receives the same reference, so a value it assigns to a is what the
-                // COM server sees after this method returns.
-                downloadMeasurementProgressDelegate(ref a, b, c);
+                // The handler receives the same reference, so a value it assigns to profileID is
+                // what the COM server sees after this method returns.
+                downloadMeasurementProgressDelegate(ref profileID, sampleIndex, runIndex);
             }
         }
 
@@ -57,22 +57,22 @@ namespace Alsavik.Interop
         public _IS40Events_OnDownloadMeasurementProgressEventHandler m_OnDownloadMeasurementProgressDelegate;
         public int m_dwCookie;
 
-        public void OnProgressChanged(int a, double b)
+        public void OnProgressChanged(int operation, double progress)
         {
             // Local copy guards against the field being cleared mid-call, as above.
             _IS40Events_OnProgressChangedEventHandler onProgressChangedDelegate = this.m_OnProgressChangedDelegate;
             if (onProgressChangedDelegate != null)
             {
-                onProgressChangedDelegate(a, b);
+                onProgressChangedDelegate(operation, progress);
             }
         }
 
-        public void OnDownloadMeasurementProgress(ref object a, int b, int c)
+        public void OnDownloadMeasurementProgress(ref object profileID, int sampleIndex, int runIndex)
         {
             _IS40Events_OnDownloadMeasurementProgressEventHandler downloadMeasurementProgressDelegate = this.m_OnDownloadMeasurementProgressDelegate;
             if (downloadMeasurementProgressDelegate != null)
             {
-                downloadMeasurementProgressDelegate(ref a, b, c);
+                downloadMeasurementProgressDelegate(ref profileID, sampleIndex, runIndex);
             }
         }
 
