@@ -72,7 +72,7 @@ namespace Alsavik.Interop {
             // The fields are set only after the lookup returns. If the weakly held container has
             // already been collected, Target is null and the lookup call above throws, so both
             // fields stay null and no sink is advised.
-            m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // A fresh list is created on every Init because removing the last handler sets the
             // list to null.
             m_aEventSinkHelpers = new ArrayList();

@@ -39,7 +39,7 @@ internal sealed partial class _ICounterEvents_EventProvider : _ICounterEvents_Ev
         ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmp);
         // Cached until the last subscription is removed; every add method tests this field for
         // null to decide whether Init must run first.
-        m_ConnectionPoint = (IConnectionPoint) tmp;
+        m_ConnectionPoint = tmp;
         m_aEventSinkHelpers = new ArrayList();
     }
 

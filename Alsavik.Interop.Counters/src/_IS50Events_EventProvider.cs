@@ -1314,7 +1314,7 @@ namespace Alsavik.Interop
             ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref gUID, out ppCP);
             // Assigning the connection point here makes later add calls skip Init until a remove
             // releases it.
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             // The fresh list always starts empty, so every helper in it belongs to the current
             // connection point and carries a cookie issued by it.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -24,7 +24,7 @@ internal sealed partial class _IS70Events_EventProvider: _IS70Events_Event, Syst
         // interface the COM object exposes.
         System.Guid tmpGuid = new System.Guid(new byte[] { 226, 197, 5, 249, 1, 193, 4, 68, 188, 169, 121, 140, 121, 145, 243, 253 });
         ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-        this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+        this.m_ConnectionPoint = tmp;
         // A fresh list is made each time, which matches the remove methods setting the list to
         // null when they release the connection point.
         this.m_aEventSinkHelpers = new System.Collections.ArrayList();
