@@ -49,25 +49,9 @@ namespace Alsavik.Interop {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            // Interface identifier built from 16 raw bytes; it tells the container which outgoing
-            // interface's connection point to hand back.
-            Guid riid = new Guid(new byte[] {
-                        1,
-                        100,
-                        245,
-                        175,
-                        69,
-                        85,
-                        84,
-                        74,
-                        171,
-                        49,
-                        3,
-                        153,
-                        239,
-                        136,
-                        31,
-                        155});
+            // The event interface's identifier tells the container which outgoing interface's
+            // connection point to hand back.
+            Guid riid = typeof(_ICounterEventsCustom).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref riid, out pConnectionPoint);
             // The fields are set only after the lookup returns. If the weakly held container has
             // already been collected, Target is null and the lookup call above throws, so both

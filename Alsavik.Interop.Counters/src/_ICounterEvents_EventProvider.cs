@@ -35,7 +35,7 @@ internal sealed partial class _ICounterEvents_EventProvider : _ICounterEvents_Ev
         IConnectionPoint tmp = null;
         // Interface identifier of the event interface whose connection point is requested from the
         // container.
-        Guid g = new Guid(new byte[] { 0xda, 0x8f, 0x65, 0x91, 0x21, 0xed, 0xee, 0x4c, 0xad, 0xfa, 0x89, 0x33, 0x57, 0xa3, 0x46, 0x9f });
+        Guid g = typeof(_ICounterEvents).GUID;
         ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmp);
         // Cached until the last subscription is removed; every add method tests this field for
         // null to decide whether Init must run first.

@@ -34,9 +34,7 @@ namespace Alsavik.Interop
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp=null;
 			// Identifies the event interface whose connection point is requested from the
 			// container.
-			System.Guid g1=new System.Guid(new byte[] { 
-				0x29, 0x45, 0x93, 0x8A, 0x92, 0xC2, 0x66, 0x40, 0x97, 0x5B, 0xD3, 0x76, 0x0E, 0x57, 0x56, 0xEC }
-);
+			System.Guid g1=typeof(_IS40EventsCustom).GUID;
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g1, out tmp);
 			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -42,25 +42,9 @@ namespace Alsavik.Interop {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            // Raw 16-byte interface identifier selecting which outgoing interface the container
+            // The event interface's identifier selects which outgoing interface the container
             // returns.
-            Guid riid = new Guid(new byte[] {
-                        192,
-                        89,
-                        169,
-                        104,
-                        218,
-                        215,
-                        226,
-                        68,
-                        169,
-                        178,
-                        147,
-                        150,
-                        142,
-                        213,
-                        117,
-                        77});
+            Guid riid = typeof(_IS40Events).GUID;
             ((IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref riid, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();

@@ -52,7 +52,7 @@ namespace Alsavik.Interop
 			// It is passed by ref because the ComTypes signature declares it that way. Init runs
 			// only while m_ConnectionPoint is null, so this lookup happens on the first add_ and
 			// again after the last sink has been removed.
-			Guid TmpGUID=new Guid(0x784c9d5c,0xc69b,0x402a,0x96,0xec,0xc5,0x7d,0x05,0xa0,0x39,0xae);
+			Guid TmpGUID=typeof(_IS50EventsCustom).GUID;
 
 			// Ask the connection point container for the connection point of the source interface.
 			((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref TmpGUID,out RetVal);

@@ -1304,13 +1304,10 @@ namespace Alsavik.Interop
         {
             // Initialised to null because FindConnectionPoint fills it through an out parameter.
             IConnectionPoint ppCP = null;
-            // The interface ID is built from a fixed 16-byte array and passed by ref to
-            // FindConnectionPoint on the source. The Target cast can throw if the source has been
-            // collected. If the lookup fails, the fields stay as they were and the add accessor's
-            // finally still releases the lock.
-            Guid gUID = new Guid(new byte[] { 
-                0xcb, 14, 0xf6, 0xee, 150, 0x5b, 0x94, 0x47, 0x83, 0x9b, 0xb6, 0x45, 0xbb, 0x40, 0x23, 0x25
-             });
+            // The event interface's ID is passed by ref to FindConnectionPoint on the source. The
+            // Target cast can throw if the source has been collected. If the lookup fails, the
+            // fields stay as they were and the add accessor's finally still releases the lock.
+            Guid gUID = typeof(_IS50Events).GUID;
             ((IConnectionPointContainer) this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref gUID, out ppCP);
             // Assigning the connection point here makes later add calls skip Init until a remove
             // releases it.

@@ -19,10 +19,9 @@ internal sealed partial class _IS70Events_EventProvider: _IS70Events_Event, Syst
     private void Init()
     {
         System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-        // These sixteen bytes are the interface ID that FindConnectionPoint matches against the
-        // container's connection points, so the ID must stay byte-for-byte the same as the event
-        // interface the COM object exposes.
-        System.Guid tmpGuid = new System.Guid(new byte[] { 226, 197, 5, 249, 1, 193, 4, 68, 188, 169, 121, 140, 121, 145, 243, 253 });
+        // FindConnectionPoint matches this interface ID against the container's connection
+        // points, so it must be the ID of the event interface the COM object exposes.
+        System.Guid tmpGuid = typeof(_IS70Events).GUID;
         ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
         this.m_ConnectionPoint = tmp;
         // A fresh list is made each time, which matches the remove methods setting the list to
